@@ -70,6 +70,106 @@ namespace Der_Große_Preis
         private Color lbPunkte4Hintergrund;
         private Color lbPunkte5Hintergrund;
         private Color lbPunkte6Hintergrund;
+        private string dateiname;
+        private float aktuelleSchriftgroesseLabels;
+        private bool flaggeGeringeAufloesung;
+        private bool flaggePunktevorgabeErfolgt;
+        private bool flaggeVorgabe;
+        private bool flaggeRisiko;
+        private bool richtigOderFalsch;
+        private bool auswahlfeld;
+        private int ereignisFeld;
+        private int aktuelleGruppe;
+        private string richtigeAntwort;
+        private Random zufall = new Random();
+
+        public Tableau()
+        {
+            InitializeComponent();
+
+            fragen = new string[5, 5];
+            antworten = new string[5, 5];
+            typFragen = new int[5, 5];
+            typAntworten = new int[5, 5];
+            punkte = new int[5, 5];
+            felder = new int[5, 5];
+            ueberschriften = new string[5];
+            for (int i = 0; i < 5; i++)
+            {
+                for (int j = 0; j < 5; j++)
+                {
+                    fragen[i, j] = "";
+                    antworten[i, j] = "";
+                }
+            }
+
+            //Die Felder kategorieweise: Kennung = (Kategorie - 1) * 5 + (Stufe - 1).
+            labels = new List<Label> { label1_1, label1_2, label1_3, label1_4, label1_5, label2_1, label2_2, label2_3, label2_4, label2_5,
+                label3_1, label3_2, label3_3, label3_4, label3_5, label4_1, label4_2, label4_3, label4_4, label4_5,
+                label5_1, label5_2, label5_3, label5_4, label5_5 };
+            buttons = new List<Button> { button1_1, button1_2, button1_3, button1_4, button1_5, button2_1, button2_2, button2_3, button2_4, button2_5,
+                button3_1, button3_2, button3_3, button3_4, button3_5, button4_1, button4_2, button4_3, button4_4, button4_5,
+                button5_1, button5_2, button5_3, button5_4, button5_5 };
+            for (int i = 0; i < buttons.Count; i++)
+            {
+                int kennung = i;
+                buttons[i].Click += (sender, e) => fragenUndAntwortenAnzeigen(kennung);
+            }
+
+            lbPunkte1.BackColor = lbPunkte1Hintergrund = Settings.Default.Farbe_Grp1;
+            lbPunkte2.BackColor = lbPunkte2Hintergrund = Settings.Default.Farbe_Grp2;
+            lbPunkte3.BackColor = lbPunkte3Hintergrund = Settings.Default.Farbe_Grp3;
+            lbPunkte4.BackColor = lbPunkte4Hintergrund = Settings.Default.Farbe_Grp4;
+            lbPunkte5.BackColor = lbPunkte5Hintergrund = Settings.Default.Farbe_Grp5;
+            lbPunkte6.BackColor = lbPunkte6Hintergrund = Settings.Default.Farbe_Grp6;
+
+            gruppenname1 = tbGrp1.Text;
+            gruppenname2 = tbGrp2.Text;
+            gruppenname3 = tbGrp3.Text;
+            gruppenname4 = tbGrp4.Text;
+            gruppenname5 = tbGrp5.Text;
+            gruppenname6 = tbGrp6.Text;
+
+            aktuelleSchriftgroesseLabels = label1_2.Font.Size;
+            Rectangle arbeitsbereich = Screen.PrimaryScreen.WorkingArea;
+            flaggeGeringeAufloesung = arbeitsbereich.Height < Height || arbeitsbereich.Width < Width;
+            comboBox1.SelectedIndex = 0;
+            comboBoxPunkte.SelectedIndex = 0;
+        }
+
+        //Zufälliges Ereignis eines Felds: 0 normales Feld, 1 Risiko, 2 Joker - je eines von zehn Feldern.
+        private int zufaelligesEreignis()
+        {
+            int zahl = zufall.Next(10);
+            if (zahl == 0)
+            {
+                return 1;
+            }
+            if (zahl == 1)
+            {
+                return 2;
+            }
+            return 0;
+        }
+
+        //Punktevorgabe: Vor der ersten Frage bekommen alle Gruppen die gewählten Punkte.
+        private void comboBoxPunkte_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (comboBoxPunkte.SelectedIndex <= 0)
+            {
+                return;
+            }
+            if (flaggeVorgabe)
+            {
+                MessageBox.Show("Eine Punktevorgabe ist nur vor der ersten Frage möglich.");
+                comboBoxPunkte.SelectedIndex = 0;
+                return;
+            }
+            int vorgabe = int.Parse(comboBoxPunkte.SelectedItem.ToString());
+            punkteGruppe1 = punkteGruppe2 = punkteGruppe3 = punkteGruppe4 = punkteGruppe5 = punkteGruppe6 = vorgabe;
+            lbPunkte1.Text = lbPunkte2.Text = lbPunkte3.Text = lbPunkte4.Text = lbPunkte5.Text = lbPunkte6.Text = vorgabe.ToString();
+            flaggePunktevorgabeErfolgt = true;
+        }
 
         private void tbGrp1_TextChanged(object sender, EventArgs e)
         {
@@ -638,122 +738,7 @@ namespace Der_Große_Preis
                     string dateipfad = xmlDateioeffnen.FileName;
                     pfad = System.IO.Path.GetDirectoryName(xmlDateioeffnen.FileName);
                     reset();
-                    int index1 = 0;
-                    int index2 = 0;
-                    int index3 = 0;
-                    int anz = 0;
-                    using (XmlTextReader reader = new XmlTextReader(dateipfad))
-                    {
-                        // A null resolver keeps the reader from loading external resources that
-                        // the file refers to.
-                        reader.XmlResolver = null;
-                        while (reader.Read())
-                        {
-                            //Punkte ermitteln
-                            if (reader.NodeType == XmlNodeType.Element && reader.Name == "Punkte")
-                            {
-                                // Every value is stored at the current cell; index1 and index2
-                                // only move forward after an Antwort element, so each cell's
-                                // Punkte and Frage must come before its Antwort.
-                                punkte[index1, index2] = reader.ReadElementContentAsInt();
-                            }
-
-                            //Fragentypen ermitteln
-                            //Fragen einlesen
-                            if (reader.NodeType == XmlNodeType.Element && reader.Name == "Frage")
-                            {
-                                string typ = reader.GetAttribute("Typ");
-                                if (typ != null && typ.Equals("Text"))
-                                {
-                                    typFragen[index1, index2] = 0;
-                                }
-                                else if (typ != null && typ.Equals("Bild"))
-                                {
-                                    typFragen[index1, index2] = 1;
-                                }
-                                else if (typ != null && typ.Equals("Audio"))
-                                {
-                                    typFragen[index1, index2] = 2;
-                                }
-                                else if (typ != null && typ.Equals("Auswahl"))
-                                {
-                                    typFragen[index1, index2] = 3;
-                                }
-                                else if (typ != null && typ.Equals("Video"))
-                                {
-                                    typFragen[index1, index2] = 4;
-                                }
-                                // ReadElementContentAsString moves the reader past the element, so
-                                // the following checks in this pass look at the next node, not
-                                // this one.
-                                fragen[index1, index2] = reader.ReadElementContentAsString();
-                            }
-
-                            //Antworttypen ermitteln
-                            //Antworten einlesen
-                            if (reader.NodeType == XmlNodeType.Element && reader.Name == "Antwort")
-                            {
-                                string typ = reader.GetAttribute("Typ");
-                                if (typ != null && typ.Equals("Text"))
-                                {
-                                    typAntworten[index1, index2] = 0;
-                                }
-                                else if (typ != null && typ.Equals("Bild"))
-                                {
-                                    typAntworten[index1, index2] = 1;
-                                }
-                                else if (typ != null && typ.Equals("Audio"))
-                                {
-                                    typAntworten[index1, index2] = 2;
-                                }
-                                else if (typ != null && typ.Equals("Auswahl"))
-                                {
-                                    typAntworten[index1, index2] = 3;
-                                }
-                                else if (typ != null && typ.Equals("Video"))
-                                {
-                                    typAntworten[index1, index2] = 4;
-                                }
-                                antworten[index1, index2] = reader.ReadElementContentAsString();
-                                // Walks the 25 cells in order: index2 runs 0 to 4, then index1
-                                // goes up by one. After the last cell index1 stays at 4, so extra
-                                // entries overwrite the last category's cells rather than going
-                                // out of range.
-                                if (index2 < 4)
-                                {
-                                    index2++;
-                                }
-                                else
-                                {
-                                    index2 = 0;
-                                    if (index1 < 4)
-                                    {
-                                        index1++;
-                                    }
-                                }
-                            }
-
-                            //Überschriften ermitteln
-                            if (reader.NodeType == XmlNodeType.Element && reader.Name == "Kategorie")
-                            {
-                                anz++;
-                                // Each category name is written into all five of its cells, so
-                                // counting Kategorie elements and reading every fifth one picks up
-                                // exactly one name per category. For example, the 5th, 10th and
-                                // 15th elements give categories 0, 1 and 2.
-                                if (anz % 5 == 0) //jede Kategorie steht in fünf Elementen, gelesen wird das fünfte
-                                {
-                                    ueberschriften[index3] = reader.ReadElementContentAsString();
-                                    // Clamped at 4, so a file with more than 25 cells keeps
-                                    // overwriting the last heading.
-                                    if (index3 < 4)
-                                    {
-                                        index3 = index3 + 1;
-                                    }
-                                }
-                            }
-                        }
-                    }
+                    xmlLesen(dateipfad, punkte, typFragen, fragen, typAntworten, antworten, ueberschriften);
                 }
                 catch (Exception ex)
                 {
@@ -777,6 +762,133 @@ namespace Der_Große_Preis
             lbKategorie3.Text = ueberschriften[2];
             lbKategorie4.Text = ueberschriften[3];
             lbKategorie5.Text = ueberschriften[4];
+        }
+
+        //Liest ordner\tableau.xml in die Arrays und die Überschriften ein.
+        private void xmlEinlesen(string ordner)
+        {
+            xmlLesen(ordner + @"\tableau.xml", punkte, typFragen, fragen, typAntworten, antworten, ueberschriften);
+        }
+
+        //Liest eine Tableau-XML-Datei in die übergebenen Arrays ein; auch NeuesTableau nutzt sie.
+        internal static void xmlLesen(string dateipfad, int[,] punkte, int[,] typFragen, string[,] fragen, int[,] typAntworten, string[,] antworten, string[] ueberschriften)
+        {
+            int index1 = 0;
+            int index2 = 0;
+            int index3 = 0;
+            int anz = 0;
+            using (XmlTextReader reader = new XmlTextReader(dateipfad))
+            {
+                // A null resolver keeps the reader from loading external resources that
+                // the file refers to.
+                reader.XmlResolver = null;
+                while (reader.Read())
+                {
+                    //Punkte ermitteln
+                    if (reader.NodeType == XmlNodeType.Element && reader.Name == "Punkte")
+                    {
+                        // Every value is stored at the current cell; index1 and index2
+                        // only move forward after an Antwort element, so each cell's
+                        // Punkte and Frage must come before its Antwort.
+                        punkte[index1, index2] = reader.ReadElementContentAsInt();
+                    }
+
+                    //Fragentypen ermitteln
+                    //Fragen einlesen
+                    if (reader.NodeType == XmlNodeType.Element && reader.Name == "Frage")
+                    {
+                        string typ = reader.GetAttribute("Typ");
+                        if (typ != null && typ.Equals("Text"))
+                        {
+                            typFragen[index1, index2] = 0;
+                        }
+                        else if (typ != null && typ.Equals("Bild"))
+                        {
+                            typFragen[index1, index2] = 1;
+                        }
+                        else if (typ != null && typ.Equals("Audio"))
+                        {
+                            typFragen[index1, index2] = 2;
+                        }
+                        else if (typ != null && typ.Equals("Auswahl"))
+                        {
+                            typFragen[index1, index2] = 3;
+                        }
+                        else if (typ != null && typ.Equals("Video"))
+                        {
+                            typFragen[index1, index2] = 4;
+                        }
+                        // ReadElementContentAsString moves the reader past the element, so
+                        // the following checks in this pass look at the next node, not
+                        // this one.
+                        fragen[index1, index2] = reader.ReadElementContentAsString();
+                    }
+
+                    //Antworttypen ermitteln
+                    //Antworten einlesen
+                    if (reader.NodeType == XmlNodeType.Element && reader.Name == "Antwort")
+                    {
+                        string typ = reader.GetAttribute("Typ");
+                        if (typ != null && typ.Equals("Text"))
+                        {
+                            typAntworten[index1, index2] = 0;
+                        }
+                        else if (typ != null && typ.Equals("Bild"))
+                        {
+                            typAntworten[index1, index2] = 1;
+                        }
+                        else if (typ != null && typ.Equals("Audio"))
+                        {
+                            typAntworten[index1, index2] = 2;
+                        }
+                        else if (typ != null && typ.Equals("Auswahl"))
+                        {
+                            typAntworten[index1, index2] = 3;
+                        }
+                        else if (typ != null && typ.Equals("Video"))
+                        {
+                            typAntworten[index1, index2] = 4;
+                        }
+                        antworten[index1, index2] = reader.ReadElementContentAsString();
+                        // Walks the 25 cells in order: index2 runs 0 to 4, then index1
+                        // goes up by one. After the last cell index1 stays at 4, so extra
+                        // entries overwrite the last category's cells rather than going
+                        // out of range.
+                        if (index2 < 4)
+                        {
+                            index2++;
+                        }
+                        else
+                        {
+                            index2 = 0;
+                            if (index1 < 4)
+                            {
+                                index1++;
+                            }
+                        }
+                    }
+
+                    //Überschriften ermitteln
+                    if (reader.NodeType == XmlNodeType.Element && reader.Name == "Kategorie")
+                    {
+                        anz++;
+                        // Each category name is written into all five of its cells, so
+                        // counting Kategorie elements and reading every fifth one picks up
+                        // exactly one name per category. For example, the 5th, 10th and
+                        // 15th elements give categories 0, 1 and 2.
+                        if (anz % 5 == 0) //jede Kategorie steht in fünf Elementen, gelesen wird das fünfte
+                        {
+                            ueberschriften[index3] = reader.ReadElementContentAsString();
+                            // Clamped at 4, so a file with more than 25 cells keeps
+                            // overwriting the last heading.
+                            if (index3 < 4)
+                            {
+                                index3 = index3 + 1;
+                            }
+                        }
+                    }
+                }
+            }
         }
 
         private void bildAnzeigen(Image image)

@@ -812,9 +812,9 @@ namespace Der_Große_Preis
                         //Bekommt Joker -> Punkte der Gruppe werden aktualisiert, Image muss in Zentrum und dann auf dem Label anzeigen.
 
                         aktuelleGruppe = joker.Gruppe;
-                        // The joker is scored for the team selected in the joker dialog. No stake
-                        // and no board value take part here.
-                        punktestandAktualisieren(aktuelleGruppe);
+                        // The joker is scored for the team selected in the joker dialog, which wins
+                        // the field's points.
+                        punktestandAktualisieren(aktuelleGruppe, punkte[zaehler1, zaehler2], true);
 
                         labels[kennung].BackgroundImageLayout = ImageLayout.Center;
                         labels[kennung].BackgroundImage = Der_Große_Preis.Properties.Resources.Joker_farbig_100;
@@ -993,7 +993,8 @@ namespace Der_Große_Preis
                         labels[kennung].Text = richtigeAntwort;
                     }
                     //Im Falle des Risikos erfolgt die Punktevergabe immer beim betätigen des Antwort-Buttons, da sich aufgrund der Vorgabe und auswählbaren Gruppe die Einsätze bzw. die Punkte die vergeben werden ständig ändern können.
-                    punktestandAktualisieren(aktuelleGruppe, aktuellePunktzahl);
+                    richtigOderFalsch = MessageBox.Show("Wurde richtig geantwortet?", "Risiko", MessageBoxButtons.YesNo) == DialogResult.Yes;
+                    punktestandAktualisieren(aktuelleGruppe, aktuellePunktzahl, richtigOderFalsch);
                     flaggeRisiko = false;
                 }
 
