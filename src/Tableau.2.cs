@@ -728,6 +728,35 @@ namespace Der_Große_Preis
             }
         }
 
+        //Ein gespeichertes Tableau (.tbl) zum Spielen öffnen: Es wird nach temp entpackt und von dort gelesen.
+        private void tableauÖffnenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog tableauOeffnen = new OpenFileDialog();
+            tableauOeffnen.Filter = "Rätseltableaus (*.tbl)|*.tbl";
+            if (tableauOeffnen.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            {
+                tableauSchließenToolStripMenuItem_Click(sender, e);
+                try
+                {
+                    string tempPfad = System.Windows.Forms.Application.UserAppDataPath + @"\" + "temp";
+                    ZipFile.ExtractToDirectory(tableauOeffnen.FileName, tempPfad);
+                    xmlEinlesen(tempPfad);
+                    pfad = tempPfad;
+                    pfadMerken = tableauOeffnen.FileName;
+                    dateiname = tableauOeffnen.FileName;
+                    lbKategorie1.Text = ueberschriften[0];
+                    lbKategorie2.Text = ueberschriften[1];
+                    lbKategorie3.Text = ueberschriften[2];
+                    lbKategorie4.Text = ueberschriften[3];
+                    lbKategorie5.Text = ueberschriften[4];
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Entschuldigung, da ist etwas schiefgelaufen.\n" + ex.Message);
+                }
+            }
+        }
+
         private void xMLDateiÖffnenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             OpenFileDialog xmlDateioeffnen = new OpenFileDialog();

@@ -18,6 +18,7 @@ namespace Der_Große_Preis
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.dateiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.tableauÖffnenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.xMLDateiÖffnenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tableauImportieren = new System.Windows.Forms.ToolStripMenuItem();
             this.tableauSpeichernToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -29,6 +30,7 @@ namespace Der_Große_Preis
             this.programmBeendenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.bearbeitenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.rückgängigToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripButtonÖffnen = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonSpeichern = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton5 = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton8 = new System.Windows.Forms.ToolStripButton();
@@ -124,6 +126,7 @@ namespace Der_Große_Preis
             // dateiToolStripMenuItem
             // 
             this.dateiToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tableauÖffnenToolStripMenuItem,
             this.xMLDateiÖffnenToolStripMenuItem,
             this.tableauImportieren,
             this.tableauSpeichernToolStripMenuItem,
@@ -135,6 +138,12 @@ namespace Der_Große_Preis
             this.programmBeendenToolStripMenuItem});
             this.dateiToolStripMenuItem.Name = "dateiToolStripMenuItem";
             this.dateiToolStripMenuItem.Text = "Datei";
+            // 
+            // tableauÖffnenToolStripMenuItem
+            // 
+            this.tableauÖffnenToolStripMenuItem.Name = "tableauÖffnenToolStripMenuItem";
+            this.tableauÖffnenToolStripMenuItem.Text = "Tableau öffnen";
+            this.tableauÖffnenToolStripMenuItem.Click += new System.EventHandler(this.tableauÖffnenToolStripMenuItem_Click);
             // 
             // xMLDateiÖffnenToolStripMenuItem
             // 
@@ -202,6 +211,7 @@ namespace Der_Große_Preis
             // toolStrip1
             // 
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripButtonÖffnen,
             this.toolStripButtonSpeichern,
             this.toolStripButton5,
             this.toolStripButton8});
@@ -209,6 +219,13 @@ namespace Der_Große_Preis
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new System.Drawing.Size(1184, 25);
             this.toolStrip1.TabIndex = 1;
+            // 
+            // toolStripButtonÖffnen
+            // 
+            this.toolStripButtonÖffnen.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.toolStripButtonÖffnen.Name = "toolStripButtonÖffnen";
+            this.toolStripButtonÖffnen.Text = "Öffnen";
+            this.toolStripButtonÖffnen.Click += new System.EventHandler(this.tableauÖffnenToolStripMenuItem_Click);
             // 
             // toolStripButtonSpeichern
             // 
@@ -1085,6 +1102,7 @@ namespace Der_Große_Preis
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripMenuItem dateiToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem tableauÖffnenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem xMLDateiÖffnenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem tableauImportieren;
         private System.Windows.Forms.ToolStripMenuItem tableauSpeichernToolStripMenuItem;
@@ -1096,6 +1114,7 @@ namespace Der_Große_Preis
         private System.Windows.Forms.ToolStripMenuItem programmBeendenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem bearbeitenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem rückgängigToolStripMenuItem;
+        private System.Windows.Forms.ToolStripButton toolStripButtonÖffnen;
         private System.Windows.Forms.ToolStripButton toolStripButtonSpeichern;
         private System.Windows.Forms.ToolStripButton toolStripButton5;
         private System.Windows.Forms.ToolStripButton toolStripButton8;
