@@ -920,6 +920,24 @@ namespace Der_Große_Preis
             }
         }
 
+        //Namen der Fragen- und Antworttypen, wie die .tbl sie führt.
+        internal static readonly string[] typNamen = { "Text", "Bild", "Audio", "Auswahl", "Video" };
+
+        //Übersicht des Tableaus drucken: je Feld kategorieweise Frage und Antwort als Typ$Inhalt, durch '#' getrennt.
+        private void tableauDruckenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Drucken druck = new Drucken();
+            druck.Kategorien = string.Join(";", ueberschriften);
+            List<string> felderText = new List<string>();
+            for (int i = 0; i < labels.Count; i++)
+            {
+                felderText.Add(typNamen[typFragen[i / 5, i % 5]] + "$" + fragen[i / 5, i % 5]);
+                felderText.Add(typNamen[typAntworten[i / 5, i % 5]] + "$" + antworten[i / 5, i % 5]);
+            }
+            druck.Druckaufbereitung = string.Join("#", felderText);
+            druck.drucken();
+        }
+
         private void bildAnzeigen(Image image)
         {
             // Opens a separate window to show the image.

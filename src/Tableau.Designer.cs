@@ -26,6 +26,8 @@ namespace Der_Große_Preis
             this.aktuellesSpielSpeichernToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.spielÖffnenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.tableauDruckenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.tableauSchließenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.programmBeendenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.bearbeitenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -134,6 +136,8 @@ namespace Der_Große_Preis
             this.aktuellesSpielSpeichernToolStripMenuItem,
             this.spielÖffnenToolStripMenuItem,
             this.toolStripSeparator2,
+            this.tableauDruckenToolStripMenuItem,
+            this.toolStripSeparator3,
             this.tableauSchließenToolStripMenuItem,
             this.programmBeendenToolStripMenuItem});
             this.dateiToolStripMenuItem.Name = "dateiToolStripMenuItem";
@@ -182,6 +186,16 @@ namespace Der_Große_Preis
             // toolStripSeparator2
             // 
             this.toolStripSeparator2.Name = "toolStripSeparator2";
+            // 
+            // tableauDruckenToolStripMenuItem
+            // 
+            this.tableauDruckenToolStripMenuItem.Name = "tableauDruckenToolStripMenuItem";
+            this.tableauDruckenToolStripMenuItem.Text = "Tableau drucken";
+            this.tableauDruckenToolStripMenuItem.Click += new System.EventHandler(this.tableauDruckenToolStripMenuItem_Click);
+            // 
+            // toolStripSeparator3
+            // 
+            this.toolStripSeparator3.Name = "toolStripSeparator3";
             // 
             // tableauSchließenToolStripMenuItem
             // 
@@ -1110,6 +1124,8 @@ namespace Der_Große_Preis
         private System.Windows.Forms.ToolStripMenuItem aktuellesSpielSpeichernToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem spielÖffnenToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem tableauDruckenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
         private System.Windows.Forms.ToolStripMenuItem tableauSchließenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem programmBeendenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem bearbeitenToolStripMenuItem;
