@@ -82,6 +82,7 @@ namespace Der_Große_Preis
         private int aktuelleGruppe;
         private string richtigeAntwort;
         private Random zufall = new Random();
+        private string farbschemaOrdner = System.Windows.Forms.Application.UserAppDataPath + @"\einstellungen\farbschema";
 
         public Tableau()
         {
@@ -122,6 +123,8 @@ namespace Der_Große_Preis
             lbPunkte4.BackColor = lbPunkte4Hintergrund = Settings.Default.Farbe_Grp4;
             lbPunkte5.BackColor = lbPunkte5Hintergrund = Settings.Default.Farbe_Grp5;
             lbPunkte6.BackColor = lbPunkte6Hintergrund = Settings.Default.Farbe_Grp6;
+
+            System.IO.Directory.CreateDirectory(farbschemaOrdner);
 
             gruppenname1 = tbGrp1.Text;
             gruppenname2 = tbGrp2.Text;
@@ -169,6 +172,51 @@ namespace Der_Große_Preis
             punkteGruppe1 = punkteGruppe2 = punkteGruppe3 = punkteGruppe4 = punkteGruppe5 = punkteGruppe6 = vorgabe;
             lbPunkte1.Text = lbPunkte2.Text = lbPunkte3.Text = lbPunkte4.Text = lbPunkte5.Text = lbPunkte6.Text = vorgabe.ToString();
             flaggePunktevorgabeErfolgt = true;
+        }
+
+        private void farbschemaLadenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string farben = new Farbschema().farbschemaLaden(farbschemaOrdner);
+            if (farben != null)
+            {
+                farbschemaAnwenden(farben);
+            }
+        }
+
+        private void farbschemaSpeichernToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new Farbschema().farbschemaSpeichern(ColorTranslator.ToHtml(lbPunkte1.BackColor), ColorTranslator.ToHtml(lbPunkte2.BackColor), ColorTranslator.ToHtml(lbPunkte3.BackColor),
+                ColorTranslator.ToHtml(lbPunkte4.BackColor), ColorTranslator.ToHtml(lbPunkte5.BackColor), ColorTranslator.ToHtml(lbPunkte6.BackColor), farbschemaOrdner);
+        }
+
+        private void standardfarbenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            farbschemaAnwenden(new Farbschema().aufStandardZuruecksetzen());
+        }
+
+        //Die sechs Farben eines Farbschemas ("#FFFFE0;#FAEBD7;...") werden zu den Gruppenfarben und zum aktuellen Farbschema.
+        private void farbschemaAnwenden(string farbschema)
+        {
+            try
+            {
+                string[] farben = farbschema.Trim().Split(';');
+                if (farben.Length != 6)
+                {
+                    throw new FormatException("Ein Farbschema besteht aus sechs Farben.");
+                }
+                Color[] farbe = Array.ConvertAll(farben, ColorTranslator.FromHtml);
+                lbPunkte1.BackColor = lbPunkte1Hintergrund = farbe[0];
+                lbPunkte2.BackColor = lbPunkte2Hintergrund = farbe[1];
+                lbPunkte3.BackColor = lbPunkte3Hintergrund = farbe[2];
+                lbPunkte4.BackColor = lbPunkte4Hintergrund = farbe[3];
+                lbPunkte5.BackColor = lbPunkte5Hintergrund = farbe[4];
+                lbPunkte6.BackColor = lbPunkte6Hintergrund = farbe[5];
+                new Farbschema().aktuellesFarbschemaSpeichern(farben[0], farben[1], farben[2], farben[3], farben[4], farben[5], farbschemaOrdner);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Entschuldigung, da ist etwas schiefgelaufen.\n" + ex.Message);
+            }
         }
 
         private void tbGrp1_TextChanged(object sender, EventArgs e)

@@ -32,6 +32,10 @@ namespace Der_Große_Preis
             this.programmBeendenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.bearbeitenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.rückgängigToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.farbschemaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.farbschemaLadenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.farbschemaSpeichernToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.standardfarbenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripButtonÖffnen = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonSpeichern = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton5 = new System.Windows.Forms.ToolStripButton();
@@ -119,7 +123,8 @@ namespace Der_Große_Preis
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.dateiToolStripMenuItem,
-            this.bearbeitenToolStripMenuItem});
+            this.bearbeitenToolStripMenuItem,
+            this.farbschemaToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1184, 24);
@@ -221,6 +226,33 @@ namespace Der_Große_Preis
             this.rückgängigToolStripMenuItem.Name = "rückgängigToolStripMenuItem";
             this.rückgängigToolStripMenuItem.Text = "Rückgängig";
             this.rückgängigToolStripMenuItem.Click += new System.EventHandler(this.rückgängigToolStripMenuItem_Click);
+            // 
+            // farbschemaToolStripMenuItem
+            // 
+            this.farbschemaToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.farbschemaLadenToolStripMenuItem,
+            this.farbschemaSpeichernToolStripMenuItem,
+            this.standardfarbenToolStripMenuItem});
+            this.farbschemaToolStripMenuItem.Name = "farbschemaToolStripMenuItem";
+            this.farbschemaToolStripMenuItem.Text = "Farbschema";
+            // 
+            // farbschemaLadenToolStripMenuItem
+            // 
+            this.farbschemaLadenToolStripMenuItem.Name = "farbschemaLadenToolStripMenuItem";
+            this.farbschemaLadenToolStripMenuItem.Text = "Farbschema laden";
+            this.farbschemaLadenToolStripMenuItem.Click += new System.EventHandler(this.farbschemaLadenToolStripMenuItem_Click);
+            // 
+            // farbschemaSpeichernToolStripMenuItem
+            // 
+            this.farbschemaSpeichernToolStripMenuItem.Name = "farbschemaSpeichernToolStripMenuItem";
+            this.farbschemaSpeichernToolStripMenuItem.Text = "Farbschema speichern";
+            this.farbschemaSpeichernToolStripMenuItem.Click += new System.EventHandler(this.farbschemaSpeichernToolStripMenuItem_Click);
+            // 
+            // standardfarbenToolStripMenuItem
+            // 
+            this.standardfarbenToolStripMenuItem.Name = "standardfarbenToolStripMenuItem";
+            this.standardfarbenToolStripMenuItem.Text = "Standardfarben";
+            this.standardfarbenToolStripMenuItem.Click += new System.EventHandler(this.standardfarbenToolStripMenuItem_Click);
             // 
             // toolStrip1
             // 
@@ -1130,6 +1162,10 @@ namespace Der_Große_Preis
         private System.Windows.Forms.ToolStripMenuItem programmBeendenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem bearbeitenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem rückgängigToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem farbschemaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem farbschemaLadenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem farbschemaSpeichernToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem standardfarbenToolStripMenuItem;
         private System.Windows.Forms.ToolStripButton toolStripButtonÖffnen;
         private System.Windows.Forms.ToolStripButton toolStripButtonSpeichern;
         private System.Windows.Forms.ToolStripButton toolStripButton5;
