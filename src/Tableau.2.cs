@@ -572,14 +572,6 @@ namespace Der_Große_Preis
         private void tableauSpeichern()
         {
             string pfadtemp = System.Windows.Forms.Application.UserAppDataPath + @"\" + "temp";
-            string[] namen = new string[]
-            {
-                "Kategorie1_1", "Kategorie1_2", "Kategorie1_3", "Kategorie1_4", "Kategorie1_5",
-                "Kategorie2_1", "Kategorie2_2", "Kategorie2_3", "Kategorie2_4", "Kategorie2_5",
-                "Kategorie3_1", "Kategorie3_2", "Kategorie3_3", "Kategorie3_4", "Kategorie3_5",
-                "Kategorie4_1", "Kategorie4_2", "Kategorie4_3", "Kategorie4_4", "Kategorie4_5",
-                "Kategorie5_1", "Kategorie5_2", "Kategorie5_3", "Kategorie5_4", "Kategorie5_5"
-            };
 
             //temporäres Verzeichnis erstellen falls noch nicht vorhanden
             if (!System.IO.Directory.Exists(pfadtemp))
@@ -643,104 +635,8 @@ namespace Der_Große_Preis
                         }
                     }
 
-                    XmlWriter writer = XmlWriter.Create(pfadTableauFolder + @"\tableau.xml");
-                    writer.WriteStartElement("root");
-                    for (int i = 0; i < namen.Length; i++)
-                    {
-                        // i / 5 selects the category and i % 5 the point level. For example, i =
-                        // 13 gives category 2 at level 3, which is 80 points and element name
-                        // Kategorie3_4.
-                        int zaehlvar1 = i / 5;
-                        int zaehlvar2 = i % 5;
-                        writer.WriteStartElement(namen[i]);
-                        //Kategorie
-                        writer.WriteStartElement("Kategorie");
-                        switch (zaehlvar1)
-                        {
-                            case 0: writer.WriteString(lbKategorie1.Text); break;
-                            case 1: writer.WriteString(lbKategorie2.Text); break;
-                            case 2: writer.WriteString(lbKategorie3.Text); break;
-                            case 3: writer.WriteString(lbKategorie4.Text); break;
-                            case 4: writer.WriteString(lbKategorie5.Text); break;
-                        }
-                        writer.WriteEndElement();
-                        //Feld
-                        writer.WriteStartElement("Feld");
-                        switch (zaehlvar2)
-                        {
-                            case 0: writer.WriteString("1"); break;
-                            case 1: writer.WriteString("2"); break;
-                            case 2: writer.WriteString("3"); break;
-                            case 3: writer.WriteString("4"); break;
-                            case 4: writer.WriteString("5"); break;
-                        }
-                        writer.WriteEndElement();
-                        //Punkte
-                        writer.WriteStartElement("Punkte");
-                        switch (zaehlvar2)
-                        {
-                            case 0: writer.WriteString("20"); break;
-                            case 1: writer.WriteString("40"); break;
-                            case 2: writer.WriteString("60"); break;
-                            case 3: writer.WriteString("80"); break;
-                            case 4: writer.WriteString("100"); break;
-                        }
-                        writer.WriteEndElement();
-                        //Fragen
-                        writer.WriteStartElement("Frage");
-                        // A type outside 0 to 4 writes no Typ attribute. The reader then leaves
-                        // that cell's type unchanged.
-                        if (typFragen[zaehlvar1, zaehlvar2] == 0)
-                        {
-                            writer.WriteAttributeString("Typ", @"Text");
-                        }
-                        else if (typFragen[zaehlvar1, zaehlvar2] == 1)
-                        {
-                            writer.WriteAttributeString("Typ", "Bild");
-                        }
-                        else if (typFragen[zaehlvar1, zaehlvar2] == 2)
-                        {
-                            writer.WriteAttributeString("Typ", "Audio");
-                        }
-                        else if (typFragen[zaehlvar1, zaehlvar2] == 3)
-                        {
-                            writer.WriteAttributeString("Typ", "Auswahl");
-                        }
-                        else if (typFragen[zaehlvar1, zaehlvar2] == 4)
-                        {
-                            writer.WriteAttributeString("Typ", "Video");
-                        }
-                        writer.WriteString(fragen[zaehlvar1, zaehlvar2]);
-                        writer.WriteEndElement();
-                        //Antwort
-                        writer.WriteStartElement("Antwort");
-                        if (typAntworten[zaehlvar1, zaehlvar2] == 0)
-                        {
-                            writer.WriteAttributeString("Typ", "Text");
-                        }
-                        else if (typAntworten[zaehlvar1, zaehlvar2] == 1)
-                        {
-                            writer.WriteAttributeString("Typ", "Bild");
-                        }
-                        else if (typAntworten[zaehlvar1, zaehlvar2] == 2)
-                        {
-                            writer.WriteAttributeString("Typ", "Audio");
-                        }
-                        else if (typAntworten[zaehlvar1, zaehlvar2] == 3)
-                        {
-                            writer.WriteAttributeString("Typ", "Auswahl");
-                        }
-                        else if (typAntworten[zaehlvar1, zaehlvar2] == 4)
-                        {
-                            writer.WriteAttributeString("Typ", "Video");
-                        }
-                        writer.WriteString(antworten[zaehlvar1, zaehlvar2]);
-                        writer.WriteEndElement();
-                        writer.WriteEndElement();
-                    }
-                    writer.WriteEndElement(); //Ende des Root-Elements
-                    writer.Flush();
-                    writer.Close();
+                    xmlSchreiben(pfadTableauFolder + @"\tableau.xml", new string[] { lbKategorie1.Text, lbKategorie2.Text, lbKategorie3.Text, lbKategorie4.Text, lbKategorie5.Text },
+                        typFragen, fragen, typAntworten, antworten);
 
                     //ZIP-Datei erzeugen
                     if (System.IO.File.Exists(pfadzip))
@@ -776,6 +672,19 @@ namespace Der_Große_Preis
             }
         }
 
+        private void neuesTableauToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            NeuesTableau nt = new NeuesTableau();
+            nt.Show();
+        }
+
+        private void tableauBearbeitenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            NeuesTableau nt = new NeuesTableau();
+            dateinamenUebergeben(nt);
+            nt.Show();
+        }
+
         //Ein gespeichertes Tableau (.tbl) zum Spielen öffnen: Es wird nach temp entpackt und von dort gelesen.
         private void tableauÖffnenToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -803,6 +712,111 @@ namespace Der_Große_Preis
                     MessageBox.Show("Entschuldigung, da ist etwas schiefgelaufen.\n" + ex.Message);
                 }
             }
+        }
+
+        //Schreibt eine Tableau-XML-Datei: root mit Kategorie1_1 bis Kategorie5_5; auch NeuesTableau nutzt sie.
+        internal static void xmlSchreiben(string datei, string[] kategorien, int[,] typFragen, string[,] fragen, int[,] typAntworten, string[,] antworten)
+        {
+            string[] namen = new string[]
+            {
+                "Kategorie1_1", "Kategorie1_2", "Kategorie1_3", "Kategorie1_4", "Kategorie1_5",
+                "Kategorie2_1", "Kategorie2_2", "Kategorie2_3", "Kategorie2_4", "Kategorie2_5",
+                "Kategorie3_1", "Kategorie3_2", "Kategorie3_3", "Kategorie3_4", "Kategorie3_5",
+                "Kategorie4_1", "Kategorie4_2", "Kategorie4_3", "Kategorie4_4", "Kategorie4_5",
+                "Kategorie5_1", "Kategorie5_2", "Kategorie5_3", "Kategorie5_4", "Kategorie5_5"
+            };
+
+            XmlWriter writer = XmlWriter.Create(datei);
+            writer.WriteStartElement("root");
+            for (int i = 0; i < namen.Length; i++)
+            {
+                // i / 5 selects the category and i % 5 the point level. For example, i =
+                // 13 gives category 2 at level 3, which is 80 points and element name
+                // Kategorie3_4.
+                int zaehlvar1 = i / 5;
+                int zaehlvar2 = i % 5;
+                writer.WriteStartElement(namen[i]);
+                //Kategorie
+                writer.WriteStartElement("Kategorie");
+                writer.WriteString(kategorien[zaehlvar1]);
+                writer.WriteEndElement();
+                //Feld
+                writer.WriteStartElement("Feld");
+                switch (zaehlvar2)
+                {
+                    case 0: writer.WriteString("1"); break;
+                    case 1: writer.WriteString("2"); break;
+                    case 2: writer.WriteString("3"); break;
+                    case 3: writer.WriteString("4"); break;
+                    case 4: writer.WriteString("5"); break;
+                }
+                writer.WriteEndElement();
+                //Punkte
+                writer.WriteStartElement("Punkte");
+                switch (zaehlvar2)
+                {
+                    case 0: writer.WriteString("20"); break;
+                    case 1: writer.WriteString("40"); break;
+                    case 2: writer.WriteString("60"); break;
+                    case 3: writer.WriteString("80"); break;
+                    case 4: writer.WriteString("100"); break;
+                }
+                writer.WriteEndElement();
+                //Fragen
+                writer.WriteStartElement("Frage");
+                // A type outside 0 to 4 writes no Typ attribute. The reader then leaves
+                // that cell's type unchanged.
+                if (typFragen[zaehlvar1, zaehlvar2] == 0)
+                {
+                    writer.WriteAttributeString("Typ", @"Text");
+                }
+                else if (typFragen[zaehlvar1, zaehlvar2] == 1)
+                {
+                    writer.WriteAttributeString("Typ", "Bild");
+                }
+                else if (typFragen[zaehlvar1, zaehlvar2] == 2)
+                {
+                    writer.WriteAttributeString("Typ", "Audio");
+                }
+                else if (typFragen[zaehlvar1, zaehlvar2] == 3)
+                {
+                    writer.WriteAttributeString("Typ", "Auswahl");
+                }
+                else if (typFragen[zaehlvar1, zaehlvar2] == 4)
+                {
+                    writer.WriteAttributeString("Typ", "Video");
+                }
+                writer.WriteString(fragen[zaehlvar1, zaehlvar2]);
+                writer.WriteEndElement();
+                //Antwort
+                writer.WriteStartElement("Antwort");
+                if (typAntworten[zaehlvar1, zaehlvar2] == 0)
+                {
+                    writer.WriteAttributeString("Typ", "Text");
+                }
+                else if (typAntworten[zaehlvar1, zaehlvar2] == 1)
+                {
+                    writer.WriteAttributeString("Typ", "Bild");
+                }
+                else if (typAntworten[zaehlvar1, zaehlvar2] == 2)
+                {
+                    writer.WriteAttributeString("Typ", "Audio");
+                }
+                else if (typAntworten[zaehlvar1, zaehlvar2] == 3)
+                {
+                    writer.WriteAttributeString("Typ", "Auswahl");
+                }
+                else if (typAntworten[zaehlvar1, zaehlvar2] == 4)
+                {
+                    writer.WriteAttributeString("Typ", "Video");
+                }
+                writer.WriteString(antworten[zaehlvar1, zaehlvar2]);
+                writer.WriteEndElement();
+                writer.WriteEndElement();
+            }
+            writer.WriteEndElement(); //Ende des Root-Elements
+            writer.Flush();
+            writer.Close();
         }
 
         private void xMLDateiÖffnenToolStripMenuItem_Click(object sender, EventArgs e)

@@ -18,7 +18,9 @@ namespace Der_Große_Preis
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.dateiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.neuesTableauToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tableauÖffnenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.tableauBearbeitenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.xMLDateiÖffnenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tableauImportieren = new System.Windows.Forms.ToolStripMenuItem();
             this.tableauSpeichernToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -133,7 +135,9 @@ namespace Der_Große_Preis
             // dateiToolStripMenuItem
             // 
             this.dateiToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.neuesTableauToolStripMenuItem,
             this.tableauÖffnenToolStripMenuItem,
+            this.tableauBearbeitenToolStripMenuItem,
             this.xMLDateiÖffnenToolStripMenuItem,
             this.tableauImportieren,
             this.tableauSpeichernToolStripMenuItem,
@@ -148,11 +152,23 @@ namespace Der_Große_Preis
             this.dateiToolStripMenuItem.Name = "dateiToolStripMenuItem";
             this.dateiToolStripMenuItem.Text = "Datei";
             // 
+            // neuesTableauToolStripMenuItem
+            // 
+            this.neuesTableauToolStripMenuItem.Name = "neuesTableauToolStripMenuItem";
+            this.neuesTableauToolStripMenuItem.Text = "Neues Tableau";
+            this.neuesTableauToolStripMenuItem.Click += new System.EventHandler(this.neuesTableauToolStripMenuItem_Click);
+            // 
             // tableauÖffnenToolStripMenuItem
             // 
             this.tableauÖffnenToolStripMenuItem.Name = "tableauÖffnenToolStripMenuItem";
             this.tableauÖffnenToolStripMenuItem.Text = "Tableau öffnen";
             this.tableauÖffnenToolStripMenuItem.Click += new System.EventHandler(this.tableauÖffnenToolStripMenuItem_Click);
+            // 
+            // tableauBearbeitenToolStripMenuItem
+            // 
+            this.tableauBearbeitenToolStripMenuItem.Name = "tableauBearbeitenToolStripMenuItem";
+            this.tableauBearbeitenToolStripMenuItem.Text = "Tableau bearbeiten";
+            this.tableauBearbeitenToolStripMenuItem.Click += new System.EventHandler(this.tableauBearbeitenToolStripMenuItem_Click);
             // 
             // xMLDateiÖffnenToolStripMenuItem
             // 
@@ -1148,7 +1164,9 @@ namespace Der_Große_Preis
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripMenuItem dateiToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem neuesTableauToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem tableauÖffnenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem tableauBearbeitenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem xMLDateiÖffnenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem tableauImportieren;
         private System.Windows.Forms.ToolStripMenuItem tableauSpeichernToolStripMenuItem;
