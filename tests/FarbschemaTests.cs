@@ -63,9 +63,7 @@ namespace Der_Große_Preis.Tests
                 Laden(t, SchemaDatei());
                 t.Close();
             }
-            var einstellungen = (System.Configuration.ApplicationSettingsBase)typeof(Tableau).Assembly
-                .GetType("Der_Große_Preis.Properties.Settings").GetProperty("Default").GetValue(null);
-            einstellungen.Reload();
+            Hilfe.EinstellungenNeuLaden();
             using (var t = Hilfe.Starte())
             {
                 Assert.Equal(Color.Magenta.ToArgb(), Farben(t)[5]);

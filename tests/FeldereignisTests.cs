@@ -9,8 +9,6 @@ namespace Der_Große_Preis.Tests
 {
     public class FeldereignisTests
     {
-        static Button Knopf(Tableau t, string name) => Hilfe.Feld<Button>(t, name);
-
         static readonly string[] Auswahl = { "Auswahl", "Hauptstadt von Frankreich?;Rom;Paris-r;Berlin", "Text", "Paris" };
 
         [Fact]
@@ -21,19 +19,19 @@ namespace Der_Große_Preis.Tests
                 Hilfe.Laden(t);
                 Hilfe.Feld<ComboBox>(t, "comboBoxPunkte").SelectedIndex = 1;
 
-                Hilfe.MitDialogen(() => Knopf(t, "button1_2").PerformClick(),
+                Hilfe.MitDialogen(() => Hilfe.Knopf(t, "button1_2").PerformClick(),
                     Hilfe.Waehle(2, "150"), Hilfe.Meldung("1 bis 100"), Hilfe.Abbrechen());
-                Assert.Equal("Frage", Knopf(t, "button1_2").Text);
+                Assert.Equal("Frage", Hilfe.Knopf(t, "button1_2").Text);
 
-                Hilfe.MitDialogen(() => Knopf(t, "button1_2").PerformClick(), Hilfe.Waehle(2, "50"));
+                Hilfe.MitDialogen(() => Hilfe.Knopf(t, "button1_2").PerformClick(), Hilfe.Waehle(2, "50"));
                 Assert.Equal(Color.FromArgb(240, 207, 53), Hilfe.Label(t, "label1_2").BackColor);
                 Assert.Equal("Frage 1_2", Hilfe.Label(t, "label1_2").Text);
-                Hilfe.MitDialogen(() => Knopf(t, "button1_2").PerformClick(), Hilfe.Meldung("richtig geantwortet", DialogResult.Yes));
+                Hilfe.MitDialogen(() => Hilfe.Knopf(t, "button1_2").PerformClick(), Hilfe.Meldung("richtig geantwortet", DialogResult.Yes));
                 Assert.Equal("Antwort 1_2", Hilfe.Label(t, "label1_2").Text);
                 Assert.Equal("150", Hilfe.Label(t, "lbPunkte2").Text);
 
-                Hilfe.MitDialogen(() => Knopf(t, "button2_2").PerformClick(), Hilfe.Waehle(5, "30"));
-                Hilfe.MitDialogen(() => Knopf(t, "button2_2").PerformClick(), Hilfe.Meldung("richtig geantwortet", DialogResult.No));
+                Hilfe.MitDialogen(() => Hilfe.Knopf(t, "button2_2").PerformClick(), Hilfe.Waehle(5, "30"));
+                Hilfe.MitDialogen(() => Hilfe.Knopf(t, "button2_2").PerformClick(), Hilfe.Meldung("richtig geantwortet", DialogResult.No));
                 Assert.Equal("70", Hilfe.Label(t, "lbPunkte5").Text);
             }
         }
@@ -45,11 +43,11 @@ namespace Der_Große_Preis.Tests
             {
                 Hilfe.Laden(t, new Dictionary<string, string[]> { ["3_1"] = Auswahl, ["3_2"] = Auswahl });
                 Hilfe.Feld<ComboBox>(t, "comboBoxPunkte").SelectedIndex = 2;
-                Hilfe.MitDialogen(() => Knopf(t, "button3_1").PerformClick(),
+                Hilfe.MitDialogen(() => Hilfe.Knopf(t, "button3_1").PerformClick(),
                     Hilfe.Waehle(3, "40"), Hilfe.Waehle(2), Hilfe.Meldung("korrekt"));
                 Assert.Equal("240", Hilfe.Label(t, "lbPunkte3").Text);
                 Assert.Equal("Paris", Hilfe.Label(t, "label3_1").Text);
-                Hilfe.MitDialogen(() => Knopf(t, "button3_2").PerformClick(),
+                Hilfe.MitDialogen(() => Hilfe.Knopf(t, "button3_2").PerformClick(),
                     Hilfe.Waehle(4, "90"), Hilfe.Waehle(3), Hilfe.Meldung("falsch"));
                 Assert.Equal("110", Hilfe.Label(t, "lbPunkte4").Text);
             }
@@ -61,9 +59,9 @@ namespace Der_Große_Preis.Tests
             using (var t = Hilfe.Starte(1))
             {
                 Hilfe.Laden(t);
-                Hilfe.MitDialogen(() => Knopf(t, "button2_3").PerformClick(), Hilfe.Waehle(4));
+                Hilfe.MitDialogen(() => Hilfe.Knopf(t, "button2_3").PerformClick(), Hilfe.Waehle(4));
                 Assert.Equal("60", Hilfe.Label(t, "lbPunkte4").Text);
-                Assert.Equal("Joker", Knopf(t, "button2_3").Text);
+                Assert.Equal("Joker", Hilfe.Knopf(t, "button2_3").Text);
                 Assert.Equal("", Hilfe.Label(t, "label2_3").Text);
                 Assert.NotNull(Hilfe.Label(t, "label2_3").BackgroundImage);
             }
@@ -76,16 +74,16 @@ namespace Der_Große_Preis.Tests
             using (var t = Hilfe.Starte())
             {
                 Hilfe.Laden(t, new Dictionary<string, string[]> { ["1_1"] = Auswahl, ["1_2"] = Auswahl, ["1_3"] = ohneLoesung });
-                Hilfe.MitDialogen(() => Knopf(t, "button1_1").PerformClick(), Hilfe.Waehle(2), Hilfe.Meldung("korrekt"));
+                Hilfe.MitDialogen(() => Hilfe.Knopf(t, "button1_1").PerformClick(), Hilfe.Waehle(2), Hilfe.Meldung("korrekt"));
                 Assert.Equal("Paris", Hilfe.Label(t, "label1_1").Text);
-                Knopf(t, "btnPunkte1").PerformClick();
+                Hilfe.Knopf(t, "btnPunkte1").PerformClick();
                 Assert.Equal("20", Hilfe.Label(t, "lbPunkte1").Text);
 
-                Hilfe.MitDialogen(() => Knopf(t, "button1_2").PerformClick(), Hilfe.Waehle(1), Hilfe.Meldung("falsch"));
-                Knopf(t, "btnPunkte2").PerformClick();
+                Hilfe.MitDialogen(() => Hilfe.Knopf(t, "button1_2").PerformClick(), Hilfe.Waehle(1), Hilfe.Meldung("falsch"));
+                Hilfe.Knopf(t, "btnPunkte2").PerformClick();
                 Assert.Equal("0", Hilfe.Label(t, "lbPunkte2").Text);
 
-                Hilfe.MitDialogen(() => Knopf(t, "button1_3").PerformClick(), Hilfe.Meldung("keine Lösung"), Hilfe.Meldung("falsch"));
+                Hilfe.MitDialogen(() => Hilfe.Knopf(t, "button1_3").PerformClick(), Hilfe.Meldung("keine Lösung"), Hilfe.Meldung("falsch"));
             }
         }
 
@@ -109,10 +107,10 @@ namespace Der_Große_Preis.Tests
                         bild.Save(ordner + @"\images\" + name);
                     }
                 }
-                Knopf(t, "button4_4").PerformClick();
+                Hilfe.Knopf(t, "button4_4").PerformClick();
                 Assert.NotNull(Hilfe.Label(t, "label4_4").BackgroundImage);
                 Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is picBox);
-                Knopf(t, "button4_5").PerformClick();
+                Hilfe.Knopf(t, "button4_5").PerformClick();
                 Assert.NotNull(Hilfe.Label(t, "label4_5").BackgroundImage);
                 var fenster = Application.OpenForms.OfType<picBox>().Single();
                 fenster.Close();

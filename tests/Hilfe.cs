@@ -39,6 +39,8 @@ namespace Der_Große_Preis.Tests
 
         public static Label Label(Tableau t, string name) => Feld<Label>(t, name);
 
+        public static Button Knopf(Tableau t, string name) => Feld<Button>(t, name);
+
         //Führt aufruf aus; jeder Dialog, der neu zuoberst steht, geht an den nächsten Schritt.
         public static void MitDialogen(Action aufruf, params Action<Form>[] schritte)
         {
@@ -116,6 +118,23 @@ namespace Der_Große_Preis.Tests
             b.BeginInvoke(new Action(b.PerformClick));
         }
 
+        //Was aufruf auf die Konsole schreibt, etwa der Stand-in des Windows Media Player.
+        public static string Konsole(Action aufruf)
+        {
+            var ausgabe = new StringWriter();
+            var vorher = Console.Out;
+            Console.SetOut(ausgabe);
+            try
+            {
+                aufruf();
+            }
+            finally
+            {
+                Console.SetOut(vorher);
+            }
+            return ausgabe.ToString();
+        }
+
         public static Action<Form> Abbrechen()
         {
             return f => f.DialogResult = DialogResult.Cancel;
@@ -128,6 +147,14 @@ namespace Der_Große_Preis.Tests
             t.Show();
             Setze(t, "zufall", new FesterZufall(ereignis));
             return t;
+        }
+
+        //Wie bei einem Neustart: die Einstellungen (Gruppenfarben) werden aus ihrer Datei gelesen.
+        public static void EinstellungenNeuLaden()
+        {
+            var einstellungen = (System.Configuration.ApplicationSettingsBase)typeof(Tableau).Assembly
+                .GetType("Der_Große_Preis.Properties.Settings").GetProperty("Default").GetValue(null);
+            einstellungen.Reload();
         }
 
         class FesterZufall : Random

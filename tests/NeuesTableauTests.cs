@@ -10,8 +10,6 @@ namespace Der_Große_Preis.Tests
 {
     public class NeuesTableauTests
     {
-        static Button Knopf(Tableau t, string name) => Hilfe.Feld<Button>(t, name);
-
         static NeuesTableau Editor(Tableau t, string handler)
         {
             Hilfe.Klick(t, handler);
@@ -52,11 +50,11 @@ namespace Der_Große_Preis.Tests
 
                 Oeffnen(t, tbl);
                 Assert.Equal("Städte", Hilfe.Label(t, "lbKategorie2").Text);
-                Knopf(t, "button2_1").PerformClick();
+                Hilfe.Knopf(t, "button2_1").PerformClick();
                 Assert.Equal("Wo steht der Dom?", Hilfe.Label(t, "label2_1").Text);
-                Knopf(t, "button2_1").PerformClick();
+                Hilfe.Knopf(t, "button2_1").PerformClick();
                 Assert.Equal("Köln", Hilfe.Label(t, "label2_1").Text);
-                Hilfe.MitDialogen(() => Knopf(t, "button2_2").PerformClick(), Hilfe.Waehle(2), Hilfe.Meldung("korrekt"));
+                Hilfe.MitDialogen(() => Hilfe.Knopf(t, "button2_2").PerformClick(), Hilfe.Waehle(2), Hilfe.Meldung("korrekt"));
                 Assert.Equal("Paris", Hilfe.Label(t, "label2_2").Text);
                 t.Close();
             }
@@ -93,22 +91,12 @@ namespace Der_Große_Preis.Tests
             using (var t = Hilfe.Starte())
             {
                 Oeffnen(t, bearbeitet);
-                Knopf(t, "button3_4").PerformClick();
+                Hilfe.Knopf(t, "button3_4").PerformClick();
                 Assert.Equal("Geänderte Frage", Hilfe.Label(t, "label3_4").Text);
-                Knopf(t, "button3_3").PerformClick();
+                Hilfe.Knopf(t, "button3_3").PerformClick();
                 Assert.Equal("Frage 3_3", Hilfe.Label(t, "label3_3").Text);
-                var ausgabe = new StringWriter();
-                var vorher = Console.Out;
-                Console.SetOut(ausgabe);
-                try
-                {
-                    Knopf(t, "button3_1").PerformClick();
-                }
-                finally
-                {
-                    Console.SetOut(vorher);
-                }
-                Assert.Contains("tier.wav", ausgabe.ToString());
+                string ausgabe = Hilfe.Konsole(() => Hilfe.Knopf(t, "button3_1").PerformClick());
+                Assert.Contains("tier.wav", ausgabe);
                 t.Close();
             }
         }

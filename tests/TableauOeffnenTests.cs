@@ -9,8 +9,6 @@ namespace Der_Große_Preis.Tests
 {
     public class TableauOeffnenTests
     {
-        static Button Knopf(Tableau t, string name) => Hilfe.Feld<Button>(t, name);
-
         //Ein Tableau mit einer Tonfrage, gespeichert mit "Tableau speichern".
         static string GespeichertesTableau()
         {
@@ -41,23 +39,13 @@ namespace Der_Große_Preis.Tests
             {
                 Oeffnen(t, tbl);
                 Assert.Equal("Thema 5", Hilfe.Label(t, "lbKategorie5").Text);
-                Knopf(t, "button3_3").PerformClick();
+                Hilfe.Knopf(t, "button3_3").PerformClick();
                 Assert.Equal("Frage 3_3", Hilfe.Label(t, "label3_3").Text);
 
-                var ausgabe = new StringWriter();
-                var vorher = Console.Out;
-                Console.SetOut(ausgabe);
-                try
-                {
-                    Knopf(t, "button5_1").PerformClick();
-                }
-                finally
-                {
-                    Console.SetOut(vorher);
-                }
+                string ausgabe = Hilfe.Konsole(() => Hilfe.Knopf(t, "button5_1").PerformClick());
                 Assert.Equal("Welches Tier?", Hilfe.Label(t, "label5_1").Text);
-                Assert.Contains("temp", ausgabe.ToString());
-                Assert.Contains("tier.wav", ausgabe.ToString());
+                Assert.Contains("temp", ausgabe);
+                Assert.Contains("tier.wav", ausgabe);
                 t.Close();
             }
         }
@@ -70,8 +58,8 @@ namespace Der_Große_Preis.Tests
             using (var t = Hilfe.Starte())
             {
                 Oeffnen(t, tbl);
-                Knopf(t, "button2_5").PerformClick();
-                Knopf(t, "btnPunkte6").PerformClick();
+                Hilfe.Knopf(t, "button2_5").PerformClick();
+                Hilfe.Knopf(t, "btnPunkte6").PerformClick();
                 Hilfe.MitDialogen(() => Hilfe.Klick(t, "aktuellesSpielSpeichernToolStripMenuItem_Click"), Hilfe.Datei(tba));
                 t.Close();
             }

@@ -12,8 +12,6 @@ namespace Der_Große_Preis.Tests
 {
     public class TableauTests
     {
-        static Button Knopf(Tableau t, string name) => Hilfe.Feld<Button>(t, name);
-
         [Fact]
         public void XmlDateiOeffnenLaedtUeberschriftenUndFragen()
         {
@@ -21,7 +19,7 @@ namespace Der_Große_Preis.Tests
             {
                 Hilfe.Laden(t);
                 Assert.Equal("Thema 3", Hilfe.Label(t, "lbKategorie3").Text);
-                Knopf(t, "button3_2").PerformClick();
+                Hilfe.Knopf(t, "button3_2").PerformClick();
                 Assert.Equal("Frage 3_2", Hilfe.Label(t, "label3_2").Text);
             }
         }
@@ -41,14 +39,18 @@ namespace Der_Große_Preis.Tests
                 File.WriteAllText(txt, string.Join("\r\n", zeilen), Encoding.Unicode);
                 Hilfe.MitDialogen(() => Hilfe.Klick(t, "tableauImportieren_Click"), Hilfe.Datei(txt));
                 Assert.Equal("Zahlen", Hilfe.Label(t, "lbKategorie3").Text);
-                Knopf(t, "button2_4").PerformClick();
+                Hilfe.Knopf(t, "button2_4").PerformClick();
                 Assert.Equal("F4_2", Hilfe.Label(t, "label2_4").Text);
-                Knopf(t, "button2_4").PerformClick();
+                Hilfe.Knopf(t, "button2_4").PerformClick();
                 Assert.Equal("A9_2", Hilfe.Label(t, "label2_4").Text);
 
                 string csv = Path.Combine(ordner, "brett.csv");
                 File.WriteAllText(csv, "x");
                 Hilfe.MitDialogen(() => Hilfe.Klick(t, "tableauImportieren_Click"), Hilfe.Datei(csv), Hilfe.Meldung("falsche Format"));
+
+                string kurz = Path.Combine(ordner, "kurz.txt");
+                File.WriteAllText(kurz, "Tiere\tOrte", Encoding.Unicode);
+                Hilfe.MitDialogen(() => Hilfe.Klick(t, "tableauImportieren_Click"), Hilfe.Datei(kurz), Hilfe.Meldung("schiefgelaufen"));
             }
         }
 
@@ -85,25 +87,15 @@ namespace Der_Große_Preis.Tests
                 string ordner = Hilfe.Laden(t, new Dictionary<string, string[]> { ["2_1"] = new[] { "Audio", "Welches Tier?;tier.wav", "Text", "Kuh" } });
                 Directory.CreateDirectory(Path.Combine(ordner, "audio"));
                 File.WriteAllText(Path.Combine(ordner, "audio", "tier.wav"), "");
-                Knopf(t, "button1_3").PerformClick();
+                Hilfe.Knopf(t, "button1_3").PerformClick();
                 Assert.Equal("Frage 1_3", Hilfe.Label(t, "label1_3").Text);
-                Assert.Equal("Antwort", Knopf(t, "button1_3").Text);
-                Knopf(t, "button1_3").PerformClick();
+                Assert.Equal("Antwort", Hilfe.Knopf(t, "button1_3").Text);
+                Hilfe.Knopf(t, "button1_3").PerformClick();
                 Assert.Equal("Antwort 1_3", Hilfe.Label(t, "label1_3").Text);
 
-                var ausgabe = new StringWriter();
-                var vorher = Console.Out;
-                Console.SetOut(ausgabe);
-                try
-                {
-                    Knopf(t, "button2_1").PerformClick();
-                }
-                finally
-                {
-                    Console.SetOut(vorher);
-                }
+                string ausgabe = Hilfe.Konsole(() => Hilfe.Knopf(t, "button2_1").PerformClick());
                 Assert.Equal("Welches Tier?", Hilfe.Label(t, "label2_1").Text);
-                Assert.Contains("tier.wav", ausgabe.ToString());
+                Assert.Contains("tier.wav", ausgabe);
             }
         }
 
@@ -113,10 +105,10 @@ namespace Der_Große_Preis.Tests
             using (var t = Hilfe.Starte())
             {
                 Hilfe.Laden(t);
-                Knopf(t, "button1_4").PerformClick();
-                Knopf(t, "btnPunkte2").PerformClick();
-                Knopf(t, "btnPunkte2").PerformClick();
-                Knopf(t, "btnPunkte3").PerformClick();
+                Hilfe.Knopf(t, "button1_4").PerformClick();
+                Hilfe.Knopf(t, "btnPunkte2").PerformClick();
+                Hilfe.Knopf(t, "btnPunkte2").PerformClick();
+                Hilfe.Knopf(t, "btnPunkte3").PerformClick();
                 Assert.Equal("80", Hilfe.Label(t, "lbPunkte2").Text);
                 Assert.Equal("0", Hilfe.Label(t, "lbPunkte3").Text);
                 Assert.Equal(Hilfe.Label(t, "lbPunkte2").BackColor, Hilfe.Label(t, "label1_4").BackColor);
@@ -135,9 +127,9 @@ namespace Der_Große_Preis.Tests
                 auswahl.SelectedIndex = 2;
                 Assert.True(Hilfe.Feld<TextBox>(t, "tbGrp3").Enabled);
                 Assert.False(Hilfe.Feld<TextBox>(t, "tbGrp4").Enabled);
-                Assert.False(Knopf(t, "btnPunkte6").Enabled);
+                Assert.False(Hilfe.Knopf(t, "btnPunkte6").Enabled);
                 auswahl.SelectedIndex = 0;
-                Assert.True(Knopf(t, "btnPunkte6").Enabled);
+                Assert.True(Hilfe.Knopf(t, "btnPunkte6").Enabled);
             }
         }
 
@@ -151,7 +143,7 @@ namespace Der_Große_Preis.Tests
                 vorgabe.SelectedIndex = 3;
                 Assert.Equal("300", Hilfe.Label(t, "lbPunkte1").Text);
                 Assert.Equal("300", Hilfe.Label(t, "lbPunkte6").Text);
-                Knopf(t, "button1_1").PerformClick();
+                Hilfe.Knopf(t, "button1_1").PerformClick();
                 Hilfe.MitDialogen(() => vorgabe.SelectedIndex = 5, Hilfe.Meldung("vor der ersten Frage"));
                 Assert.Equal(0, vorgabe.SelectedIndex);
                 Assert.Equal("300", Hilfe.Label(t, "lbPunkte1").Text);
@@ -169,8 +161,8 @@ namespace Der_Große_Preis.Tests
                 Hilfe.MitDialogen(() => Hilfe.Klick(t, "tableauSpeichernToolStripMenuItem_Click"), Hilfe.Datei(tbl));
                 Hilfe.Feld<TextBox>(t, "tbGrp1").Text = "Füchse";
                 Hilfe.Feld<ComboBox>(t, "comboBox1").SelectedIndex = 1;
-                Knopf(t, "button4_2").PerformClick();
-                Knopf(t, "btnPunkte1").PerformClick();
+                Hilfe.Knopf(t, "button4_2").PerformClick();
+                Hilfe.Knopf(t, "btnPunkte1").PerformClick();
                 Hilfe.MitDialogen(() => Hilfe.Klick(t, "aktuellesSpielSpeichernToolStripMenuItem_Click"), Hilfe.Datei(tba));
                 t.Close();
             }
@@ -179,14 +171,14 @@ namespace Der_Große_Preis.Tests
                 Hilfe.MitDialogen(() => Hilfe.Klick(t, "spielÖffnenToolStripMenuItem_Click"), Hilfe.Datei(tba), Hilfe.Meldung("Größe"));
                 Assert.Equal("Thema 4", Hilfe.Label(t, "lbKategorie4").Text);
                 Assert.Equal("Frage 4_2", Hilfe.Label(t, "label4_2").Text);
-                Assert.Equal("Antwort", Knopf(t, "button4_2").Text);
+                Assert.Equal("Antwort", Hilfe.Knopf(t, "button4_2").Text);
                 Assert.Equal("Füchse", Hilfe.Feld<TextBox>(t, "tbGrp1").Text);
                 Assert.Equal("40", Hilfe.Label(t, "lbPunkte1").Text);
                 Assert.False(Hilfe.Feld<TextBox>(t, "tbGrp3").Enabled);
-                Knopf(t, "button4_2").PerformClick();
+                Hilfe.Knopf(t, "button4_2").PerformClick();
                 Assert.Equal("Antwort 4_2", Hilfe.Label(t, "label4_2").Text);
-                Knopf(t, "button1_1").PerformClick();
-                Knopf(t, "btnPunkte1").PerformClick();
+                Hilfe.Knopf(t, "button1_1").PerformClick();
+                Hilfe.Knopf(t, "btnPunkte1").PerformClick();
                 Assert.Equal("60", Hilfe.Label(t, "lbPunkte1").Text);
             }
         }
@@ -197,10 +189,10 @@ namespace Der_Große_Preis.Tests
             using (var t = Hilfe.Starte())
             {
                 Hilfe.Laden(t);
-                Knopf(t, "button5_5").PerformClick();
+                Hilfe.Knopf(t, "button5_5").PerformClick();
                 Hilfe.Klick(t, "tableauSchließenToolStripMenuItem_Click");
                 Assert.Equal("100", Hilfe.Label(t, "label5_5").Text);
-                Assert.Equal("Frage", Knopf(t, "button5_5").Text);
+                Assert.Equal("Frage", Hilfe.Knopf(t, "button5_5").Text);
                 Assert.Equal("Kategorie 5", Hilfe.Label(t, "lbKategorie5").Text);
                 Assert.True(t.Visible);
                 Hilfe.Klick(t, "programmBeendenToolStripMenuItem_Click");
@@ -216,8 +208,6 @@ namespace Der_Große_Preis.Tests
         [Fact]
         public void GruppenfarbenSindNachDemNeustartWiederDa()
         {
-            var einstellungen = (System.Configuration.ApplicationSettingsBase)typeof(Tableau).Assembly
-                .GetType("Der_Große_Preis.Properties.Settings").GetProperty("Default").GetValue(null);
             Color vorher;
             using (var t = Hilfe.Starte())
             {
@@ -225,7 +215,7 @@ namespace Der_Große_Preis.Tests
                 Hilfe.Label(t, "lbPunkte4").BackColor = Color.Orchid;
                 t.Close();
             }
-            einstellungen.Reload();
+            Hilfe.EinstellungenNeuLaden();
             using (var t = Hilfe.Starte())
             {
                 Assert.Equal(Color.Orchid.ToArgb(), Hilfe.Label(t, "lbPunkte4").BackColor.ToArgb());
