@@ -86,6 +86,7 @@ namespace Der_Große_Preis
             // 
             this.spalteKategorie.HeaderText = "Kategorie";
             this.spalteKategorie.Name = "spalteKategorie";
+            this.spalteKategorie.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.spalteKategorie.ReadOnly = true;
             this.spalteKategorie.Width = 70;
             // 
@@ -93,6 +94,7 @@ namespace Der_Große_Preis
             // 
             this.spaltePunkte.HeaderText = "Punkte";
             this.spaltePunkte.Name = "spaltePunkte";
+            this.spaltePunkte.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.spaltePunkte.ReadOnly = true;
             this.spaltePunkte.Width = 60;
             // 
@@ -106,6 +108,7 @@ namespace Der_Große_Preis
             // 
             this.spalteFrage.HeaderText = "Frage";
             this.spalteFrage.Name = "spalteFrage";
+            this.spalteFrage.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.spalteFrage.Width = 300;
             // 
             // spalteTypAntwort
@@ -118,6 +121,7 @@ namespace Der_Große_Preis
             // 
             this.spalteAntwort.HeaderText = "Antwort";
             this.spalteAntwort.Name = "spalteAntwort";
+            this.spalteAntwort.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.spalteAntwort.Width = 200;
             // 
             // btnSpeichern

@@ -1208,13 +1208,19 @@ namespace Der_Große_Preis
                         System.IO.Directory.CreateDirectory(tempPfad);
                     }
                     gemerktePfad = stapelworte[0];
+                    pfadMerken = gemerktePfad;
 
                     //Path holen, um auch andere Pfade ohne temp zu ermöglichen.
                     pfad = Path.GetDirectoryName(gemerktePfad);
-                    //Eine vorhandene tableau.xml im temp-Verzeichnis löschen, damit das Extrahieren nicht daran scheitert.
-                    if (System.IO.File.Exists(tempPfad + @"\tableau.xml"))
+                    //Das temp-Verzeichnis leeren, damit das Extrahieren nicht an vorhandenen Dateien scheitert.
+                    DirectoryInfo di = new DirectoryInfo(tempPfad);
+                    foreach (FileInfo file in di.GetFiles())
                     {
-                        System.IO.File.Delete(tempPfad + @"\tableau.xml");
+                        file.Delete();
+                    }
+                    foreach (DirectoryInfo dir in di.GetDirectories())
+                    {
+                        dir.Delete(true);
                     }
                     ZipFile.ExtractToDirectory(gemerktePfad, tempPfad);
                     xmlEinlesen(tempPfad);

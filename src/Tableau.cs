@@ -157,7 +157,7 @@ namespace Der_Große_Preis
                 switch (gruppeMerken)
                 {
                     case 1:
-                        gruppeMerken = 0;
+                        this.gruppeMerken = 0;
                         // This subtracts the current aktuellePunktzahl. The undo is only correct
                         // while that field still holds the points of the field that was scored,
                         // that is, before the next field is opened.
@@ -165,27 +165,27 @@ namespace Der_Große_Preis
                         lbPunkte1.Text = punkteGruppe1.ToString();
                         break;
                     case 2:
-                        gruppeMerken = 0;
+                        this.gruppeMerken = 0;
                         punkteGruppe2 -= aktuellePunktzahl;
                         lbPunkte2.Text = punkteGruppe2.ToString();
                         break;
                     case 3:
-                        gruppeMerken = 0;
+                        this.gruppeMerken = 0;
                         punkteGruppe3 -= aktuellePunktzahl;
                         lbPunkte3.Text = punkteGruppe3.ToString();
                         break;
                     case 4:
-                        gruppeMerken = 0;
+                        this.gruppeMerken = 0;
                         punkteGruppe4 -= aktuellePunktzahl;
                         lbPunkte4.Text = punkteGruppe4.ToString();
                         break;
                     case 5:
-                        gruppeMerken = 0;
+                        this.gruppeMerken = 0;
                         punkteGruppe5 -= aktuellePunktzahl;
                         lbPunkte5.Text = punkteGruppe5.ToString();
                         break;
                     case 6:
-                        gruppeMerken = 0;
+                        this.gruppeMerken = 0;
                         punkteGruppe6 -= aktuellePunktzahl;
                         lbPunkte6.Text = punkteGruppe6.ToString();
                         break;
@@ -919,7 +919,7 @@ namespace Der_Große_Preis
                     //Audio TYP 2
                     else if (typAntworten[zaehler1, zaehler2] == 2)
                     {
-                        string[] ganzeParameter = fragen[zaehler1, zaehler2].Split(';');
+                        string[] ganzeParameter = antworten[zaehler1, zaehler2].Split(';');
 
                         if (ganzeParameter.Length == 1)
                         {
@@ -944,7 +944,7 @@ namespace Der_Große_Preis
 
                         else if (ganzeParameter.Length == 2)
                         {
-                            string frageAudio = pfad + @"\audio\" + ganzeParameter[1];
+                            string frageAudio = pfad + @"\audio\" + ganzeParameter[0];
 
                             if (File.Exists(frageAudio))
                             {
@@ -953,14 +953,14 @@ namespace Der_Große_Preis
                                     labels[kennung].BackgroundImage = null;
                                 }
 
-                                if (ganzeParameter[0].Length > 30)
+                                if (ganzeParameter[1].Length > 30)
                                 {
                                     labels[kennung].Font = new Font("Microsoft Sans Serif", aktuelleSchriftgroesseLabels - 6f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-                                    labels[kennung].Text = ganzeParameter[0];
+                                    labels[kennung].Text = ganzeParameter[1];
                                 }
                                 else
                                 {
-                                    labels[kennung].Text = ganzeParameter[0];
+                                    labels[kennung].Text = ganzeParameter[1];
                                 }
 
                                 WindowsMediaPlayer audioDatei = new WindowsMediaPlayer();

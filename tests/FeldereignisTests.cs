@@ -16,7 +16,9 @@ namespace Der_Große_Preis.Tests
         {
             using (var t = Hilfe.Starte(0))
             {
-                Hilfe.Laden(t);
+                string ordner = Hilfe.Laden(t, new Dictionary<string, string[]> { ["2_2"] = new[] { "Text", "Welches Tier bellt?", "Audio", "hund.wav;Ein Hund" } });
+                Directory.CreateDirectory(Path.Combine(ordner, "audio"));
+                File.WriteAllText(Path.Combine(ordner, "audio", "hund.wav"), "");
                 Hilfe.Feld<ComboBox>(t, "comboBoxPunkte").SelectedIndex = 1;
 
                 Hilfe.MitDialogen(() => Hilfe.Knopf(t, "button1_2").PerformClick(),
@@ -31,7 +33,9 @@ namespace Der_Große_Preis.Tests
                 Assert.Equal("150", Hilfe.Label(t, "lbPunkte2").Text);
 
                 Hilfe.MitDialogen(() => Hilfe.Knopf(t, "button2_2").PerformClick(), Hilfe.Waehle(5, "30"));
-                Hilfe.MitDialogen(() => Hilfe.Knopf(t, "button2_2").PerformClick(), Hilfe.Meldung("richtig geantwortet", DialogResult.No));
+                string ausgabe = Hilfe.Konsole(() => Hilfe.MitDialogen(() => Hilfe.Knopf(t, "button2_2").PerformClick(), Hilfe.Meldung("richtig geantwortet", DialogResult.No)));
+                Assert.Contains("hund.wav", ausgabe);
+                Assert.Equal("Ein Hund", Hilfe.Label(t, "label2_2").Text);
                 Assert.Equal("70", Hilfe.Label(t, "lbPunkte5").Text);
             }
         }

@@ -46,6 +46,9 @@ namespace Der_Große_Preis.Tests
                 Zelle(nt, 6, 2, "Auswahl");
                 Zelle(nt, 6, 3, "Hauptstadt?;Rom;Paris-r;Berlin");
                 Zelle(nt, 6, 5, "Paris");
+                //Ein Klick auf die Spaltenüberschrift "Frage" sortiert die Felder nicht um.
+                Hilfe.Rufe(Hilfe.Feld<DataGridView>(nt, "dataGridViewFelder"), "OnColumnHeaderMouseClick",
+                    new DataGridViewCellMouseEventArgs(3, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
                 Speichern(nt, tbl);
 
                 Oeffnen(t, tbl);

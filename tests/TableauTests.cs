@@ -115,6 +115,8 @@ namespace Der_Große_Preis.Tests
                 Hilfe.Klick(t, "rückgängigToolStripMenuItem_Click");
                 Assert.Equal("0", Hilfe.Label(t, "lbPunkte2").Text);
                 Assert.Equal(SystemColors.Window, Hilfe.Label(t, "label1_4").BackColor);
+                Hilfe.Klick(t, "toolStripButton5_Click");
+                Assert.Equal("0", Hilfe.Label(t, "lbPunkte2").Text);
             }
         }
 
@@ -157,7 +159,9 @@ namespace Der_Große_Preis.Tests
             string tba = Path.Combine(Hilfe.NeuerOrdner(), "spiel.tba");
             using (var t = Hilfe.Starte())
             {
-                Hilfe.Laden(t);
+                string ordner = Hilfe.Laden(t);
+                Directory.CreateDirectory(Path.Combine(ordner, "images"));
+                File.WriteAllText(Path.Combine(ordner, "images", "bild.png"), "b");
                 Hilfe.MitDialogen(() => Hilfe.Klick(t, "tableauSpeichernToolStripMenuItem_Click"), Hilfe.Datei(tbl));
                 Hilfe.Feld<TextBox>(t, "tbGrp1").Text = "Füchse";
                 Hilfe.Feld<ComboBox>(t, "comboBox1").SelectedIndex = 1;
@@ -179,6 +183,14 @@ namespace Der_Große_Preis.Tests
                 Assert.Equal("Antwort 4_2", Hilfe.Label(t, "label4_2").Text);
                 Hilfe.Knopf(t, "button1_1").PerformClick();
                 Hilfe.Knopf(t, "btnPunkte1").PerformClick();
+                Assert.Equal("60", Hilfe.Label(t, "lbPunkte1").Text);
+
+                //Ein wiederhergestelltes Spiel erneut speichern und öffnen; temp enthält dabei schon images/.
+                string nochmal = Path.Combine(Hilfe.NeuerOrdner(), "nochmal.tba");
+                Hilfe.MitDialogen(() => Hilfe.Klick(t, "aktuellesSpielSpeichernToolStripMenuItem_Click"), Hilfe.Datei(nochmal));
+                Hilfe.Knopf(t, "button1_2").PerformClick();
+                Hilfe.Knopf(t, "btnPunkte1").PerformClick();
+                Hilfe.MitDialogen(() => Hilfe.Klick(t, "spielÖffnenToolStripMenuItem_Click"), Hilfe.Datei(nochmal), Hilfe.Meldung("Größe"));
                 Assert.Equal("60", Hilfe.Label(t, "lbPunkte1").Text);
             }
         }
