@@ -70,7 +70,6 @@ namespace Der_Große_Preis
         private Color lbPunkte4Hintergrund;
         private Color lbPunkte5Hintergrund;
         private Color lbPunkte6Hintergrund;
-        private string dateiname;
         private float aktuelleSchriftgroesseLabels;
         private bool flaggeGeringeAufloesung;
         private bool flaggePunktevorgabeErfolgt;
@@ -654,16 +653,8 @@ namespace Der_Große_Preis
                         MessageBox.Show(ex.Message);
                     }
 
-                    //Ordner "temp" wieder leeren
-                    System.IO.DirectoryInfo di = new DirectoryInfo(pfadtemp);
-                    foreach (System.IO.FileInfo file in di.GetFiles())
-                    {
-                        file.Delete();
-                    }
-                    foreach (System.IO.DirectoryInfo dir in di.GetDirectories())
-                    {
-                        dir.Delete(true);
-                    }
+                    //Nur den gepackten Ordner aus "temp" wieder löschen; das Tableau im Spiel liest weiter aus temp.
+                    System.IO.Directory.Delete(pfadTableauFolder, true);
                 }
                 catch (Exception ex)
                 {
@@ -700,7 +691,6 @@ namespace Der_Große_Preis
                     xmlEinlesen(tempPfad);
                     pfad = tempPfad;
                     pfadMerken = tableauOeffnen.FileName;
-                    dateiname = tableauOeffnen.FileName;
                     lbKategorie1.Text = ueberschriften[0];
                     lbKategorie2.Text = ueberschriften[1];
                     lbKategorie3.Text = ueberschriften[2];
@@ -1210,8 +1200,8 @@ namespace Der_Große_Preis
                     gemerktePfad = stapelworte[0];
                     pfadMerken = gemerktePfad;
 
-                    //Path holen, um auch andere Pfade ohne temp zu ermöglichen.
-                    pfad = Path.GetDirectoryName(gemerktePfad);
+                    //Bilder und Töne werden wie bei "Tableau öffnen" aus temp gelesen.
+                    pfad = tempPfad;
                     //Das temp-Verzeichnis leeren, damit das Extrahieren nicht an vorhandenen Dateien scheitert.
                     DirectoryInfo di = new DirectoryInfo(tempPfad);
                     foreach (FileInfo file in di.GetFiles())

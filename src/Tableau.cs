@@ -123,7 +123,7 @@ namespace Der_Große_Preis
         {
             // This passes the currently opened file name on, so the puzzle can be edited in the
             // NeuesTableau form.
-            nt.GeoeffneteDatei = dateiname;
+            nt.GeoeffneteDatei = pfadMerken;
         }
 
         //Übergabe der Frage und der Antworten (AntwortA, AntwortB und AntwortC) ans MC-Form.

@@ -68,6 +68,7 @@ namespace Der_Große_Preis.Tests
         {
             string tbl = Path.Combine(Hilfe.NeuerOrdner(), "brett.tbl");
             string bearbeitet = Path.Combine(Hilfe.NeuerOrdner(), "bearbeitet.tbl");
+            string tba = Path.Combine(Hilfe.NeuerOrdner(), "spiel.tba");
             using (var t = Hilfe.Starte())
             {
                 string ordner = Hilfe.Laden(t, new Dictionary<string, string[]> { ["3_1"] = new[] { "Audio", "Welches Tier?;tier.wav", "Text", "Kuh" } });
@@ -100,6 +101,16 @@ namespace Der_Große_Preis.Tests
                 Assert.Equal("Frage 3_3", Hilfe.Label(t, "label3_3").Text);
                 string ausgabe = Hilfe.Konsole(() => Hilfe.Knopf(t, "button3_1").PerformClick());
                 Assert.Contains("tier.wav", ausgabe);
+                Hilfe.MitDialogen(() => Hilfe.Klick(t, "aktuellesSpielSpeichernToolStripMenuItem_Click"), Hilfe.Datei(tba));
+                t.Close();
+            }
+            //Nach einem Neustart bearbeitet "Tableau bearbeiten" das Tableau des mit "Spiel öffnen" geladenen Spiels.
+            using (var t = Hilfe.Starte())
+            {
+                Hilfe.MitDialogen(() => Hilfe.Klick(t, "spielÖffnenToolStripMenuItem_Click"), Hilfe.Datei(tba), Hilfe.Meldung("Größe"));
+                var nt = Editor(t, "tableauBearbeitenToolStripMenuItem_Click");
+                Assert.Equal("Geänderte Frage", Hilfe.Feld<DataGridView>(nt, "dataGridViewFelder").Rows[13].Cells[3].Value);
+                nt.Close();
                 t.Close();
             }
         }

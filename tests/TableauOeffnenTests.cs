@@ -69,6 +69,10 @@ namespace Der_Große_Preis.Tests
                 Assert.Equal("Thema 2", Hilfe.Label(t, "lbKategorie2").Text);
                 Assert.Equal("Frage 2_5", Hilfe.Label(t, "label2_5").Text);
                 Assert.Equal("100", Hilfe.Label(t, "lbPunkte6").Text);
+                //Der Ton kommt aus dem nach temp entpackten Tableau, nicht aus dem Ordner der .tbl.
+                string ausgabe = Hilfe.Konsole(() => Hilfe.MitDialogen(() => Hilfe.Knopf(t, "button5_1").PerformClick()));
+                Assert.Contains("temp", ausgabe);
+                Assert.Contains("tier.wav", ausgabe);
                 t.Close();
             }
         }

@@ -59,14 +59,19 @@ namespace Der_Große_Preis.Tests
         {
             using (var t = Hilfe.Starte())
             {
-                string ordner = Hilfe.Laden(t);
+                string ordner = Hilfe.Laden(t, new Dictionary<string, string[]> { ["5_1"] = new[] { "Audio", "ton.wav", "Text", "Ton" } });
                 Directory.CreateDirectory(Path.Combine(ordner, "images"));
                 Directory.CreateDirectory(Path.Combine(ordner, "audio"));
                 File.WriteAllText(Path.Combine(ordner, "images", "bild.png"), "b");
                 File.WriteAllText(Path.Combine(ordner, "audio", "ton.wav"), "t");
                 string tbl = Path.Combine(Hilfe.NeuerOrdner(), "brett.tbl");
                 Hilfe.MitDialogen(() => Hilfe.Klick(t, "tableauSpeichernToolStripMenuItem_Click"), Hilfe.Datei(tbl));
-                using (var zip = ZipFile.OpenRead(tbl))
+                //Das geöffnete Tableau unter neuem Namen speichern; seine Bilder und Töne bleiben in temp.
+                Hilfe.MitDialogen(() => Hilfe.Klick(t, "tableauÖffnenToolStripMenuItem_Click"), Hilfe.Datei(tbl));
+                string kopie = Path.Combine(Hilfe.NeuerOrdner(), "kopie.tbl");
+                Hilfe.MitDialogen(() => Hilfe.Klick(t, "tableauSpeichernToolStripMenuItem_Click"), Hilfe.Datei(kopie));
+                Assert.Contains("ton.wav", Hilfe.Konsole(() => Hilfe.MitDialogen(() => Hilfe.Knopf(t, "button5_1").PerformClick())));
+                using (var zip = ZipFile.OpenRead(kopie))
                 {
                     var namen = zip.Entries.Select(e => e.FullName.Replace('\\', '/')).ToList();
                     Assert.Contains("tableau.xml", namen);
