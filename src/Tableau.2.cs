@@ -1202,16 +1202,8 @@ namespace Der_Große_Preis
 
                     //Bilder und Töne werden wie bei "Tableau öffnen" aus temp gelesen.
                     pfad = tempPfad;
-                    //Das temp-Verzeichnis leeren, damit das Extrahieren nicht an vorhandenen Dateien scheitert.
-                    DirectoryInfo di = new DirectoryInfo(tempPfad);
-                    foreach (FileInfo file in di.GetFiles())
-                    {
-                        file.Delete();
-                    }
-                    foreach (DirectoryInfo dir in di.GetDirectories())
-                    {
-                        dir.Delete(true);
-                    }
+                    //Das temp-Verzeichnis leeren, damit das Extrahieren nicht an vorhandenen Dateien scheitert; ExtractToDirectory legt es neu an.
+                    System.IO.Directory.Delete(tempPfad, true);
                     ZipFile.ExtractToDirectory(gemerktePfad, tempPfad);
                     xmlEinlesen(tempPfad);
                     // Indices follow the layout written by aktuellesSpielSpeichern: 1 to 25 are
