@@ -357,6 +357,10 @@ namespace Der_Große_Preis
                 e.Graphics.DrawString(antworten[i], font, Brushes.Black, (float)antwortenPosition, (float)antwortenYPosition);
                 antwortenYPosition = antwortenYPosition + 15;
             }
+
+            font.Dispose();
+            fontNeu.Dispose();
+            ueberschrift.Dispose();
         }
     }
 }

@@ -45,7 +45,7 @@ namespace Der_Große_Preis
         /// </summary>
         public String farbschemaLaden(String pfad)
         {
-            OpenFileDialog dialog = new OpenFileDialog();
+            using OpenFileDialog dialog = new OpenFileDialog();
             dialog.Filter = "Farbschemata (*.txt)|*.txt|Alle Dateien (*.*)|*.*";
             dialog.InitialDirectory = pfad;
             if (dialog.ShowDialog() == DialogResult.OK)
@@ -59,7 +59,7 @@ namespace Der_Große_Preis
         {
             DirectoryInfo dir = new DirectoryInfo(pfad);
             String farben;
-            SaveFileDialog dialog = new SaveFileDialog();
+            using SaveFileDialog dialog = new SaveFileDialog();
             dialog.Filter = "Farbschemata (*.txt)|*.txt|Alle Dateien (*.*)|*.*";
             // The start folder is only set when it exists. Otherwise the dialog uses its own
             // default location.

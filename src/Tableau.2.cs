@@ -252,14 +252,13 @@ namespace Der_Große_Preis
         {
             // Awards the current question's value once: punkteAddiert blocks a second award until
             // it is cleared elsewhere. gruppeMerken records the receiving group for undo, and the
-            // question field takes that group's colour.
-            if (punkteAddiert == false)
+            // question field takes that group's colour. Before the first question click there is
+            // no field, and nothing is awarded.
+            if (punkteAddiert == false && fragefeldMerken != null)
             {
                 punkteGruppe1 = punkteGruppe1 + aktuellePunktzahl;
                 lbPunkte1.Text = punkteGruppe1.ToString();
                 gruppeMerken = 1;
-                // fragefeldMerken must already be set by a question click; otherwise this throws
-                // NullReferenceException.
                 fragefeldMerken.BackColor = lbPunkte1Hintergrund;
                 punkteAddiert = true;
             }
@@ -267,7 +266,7 @@ namespace Der_Große_Preis
 
         private void btnPunkte2_Click(object sender, EventArgs e)
         {
-            if (punkteAddiert == false)
+            if (punkteAddiert == false && fragefeldMerken != null)
             {
                 punkteGruppe2 = punkteGruppe2 + aktuellePunktzahl;
                 lbPunkte2.Text = punkteGruppe2.ToString();
@@ -279,7 +278,7 @@ namespace Der_Große_Preis
 
         private void butnPunkte3_Click(object sender, EventArgs e)
         {
-            if (punkteAddiert == false)
+            if (punkteAddiert == false && fragefeldMerken != null)
             {
                 punkteGruppe3 = punkteGruppe3 + aktuellePunktzahl;
                 lbPunkte3.Text = punkteGruppe3.ToString();
@@ -291,7 +290,7 @@ namespace Der_Große_Preis
 
         private void btnPunkte4_Click(object sender, EventArgs e)
         {
-            if (punkteAddiert == false)
+            if (punkteAddiert == false && fragefeldMerken != null)
             {
                 punkteGruppe4 = punkteGruppe4 + aktuellePunktzahl;
                 lbPunkte4.Text = punkteGruppe4.ToString();
@@ -303,7 +302,7 @@ namespace Der_Große_Preis
 
         private void btnPunkte5_Click(object sender, EventArgs e)
         {
-            if (punkteAddiert == false)
+            if (punkteAddiert == false && fragefeldMerken != null)
             {
                 punkteGruppe5 = punkteGruppe5 + aktuellePunktzahl;
                 lbPunkte5.Text = punkteGruppe5.ToString();
@@ -315,7 +314,7 @@ namespace Der_Große_Preis
 
         private void btnPunkte6_Click(object sender, EventArgs e)
         {
-            if (punkteAddiert == false)
+            if (punkteAddiert == false && fragefeldMerken != null)
             {
                 punkteGruppe6 = punkteGruppe6 + aktuellePunktzahl;
                 lbPunkte6.Text = punkteGruppe6.ToString();
@@ -468,7 +467,7 @@ namespace Der_Große_Preis
                     int p = 0;
                     // Reads the file as UTF-16 (Encoding.Unicode), so a text file in another
                     // encoding is read as different characters.
-                    StreamReader reader = new StreamReader(xmlDateioeffnen.FileName, Encoding.Unicode);
+                    using StreamReader reader = new StreamReader(xmlDateioeffnen.FileName, Encoding.Unicode);
                     string[] wortListe = reader.ReadToEnd().ToString().Replace('\r', ' ').Replace('\n', '\t').Split('\t');
                     int t = wortListe.Length;
                     for (int i = 0; i < 11; i++)
@@ -1250,27 +1249,55 @@ namespace Der_Große_Preis
                     punkteGruppe4 = int.Parse(lbPunkte4.Text);
                     punkteGruppe5 = int.Parse(lbPunkte5.Text);
                     punkteGruppe6 = int.Parse(lbPunkte6.Text);
-                    // Only the text box and score label are disabled; the award buttons for
-                    // inactive groups stay as they were.
+                    // Inactive groups are disabled with their award buttons. Active ones are enabled
+                    // again, since the board may still show fewer groups from before.
                     if (stapelworte[53] == "nicht_aktiv")
                     {
                         tbGrp3.Enabled = false;
                         lbPunkte3.Enabled = false;
+                        btnPunkte3.Enabled = false;
+                    }
+                    else
+                    {
+                        tbGrp3.Enabled = true;
+                        lbPunkte3.Enabled = true;
+                        btnPunkte3.Enabled = true;
                     }
                     if (stapelworte[54] == "nicht_aktiv")
                     {
                         tbGrp4.Enabled = false;
                         lbPunkte4.Enabled = false;
+                        btnPunkte4.Enabled = false;
+                    }
+                    else
+                    {
+                        tbGrp4.Enabled = true;
+                        lbPunkte4.Enabled = true;
+                        btnPunkte4.Enabled = true;
                     }
                     if (stapelworte[55] == "nicht_aktiv")
                     {
                         tbGrp5.Enabled = false;
                         lbPunkte5.Enabled = false;
+                        btnPunkte5.Enabled = false;
+                    }
+                    else
+                    {
+                        tbGrp5.Enabled = true;
+                        lbPunkte5.Enabled = true;
+                        btnPunkte5.Enabled = true;
                     }
                     if (stapelworte[56] == "nicht_aktiv")
                     {
                         tbGrp6.Enabled = false;
                         lbPunkte6.Enabled = false;
+                        btnPunkte6.Enabled = false;
+                    }
+                    else
+                    {
+                        tbGrp6.Enabled = true;
+                        lbPunkte6.Enabled = true;
+                        btnPunkte6.Enabled = true;
                     }
                 }
                 catch (Exception ex)

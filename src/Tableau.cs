@@ -578,9 +578,6 @@ namespace Der_Große_Preis
                 //RISIKO-FELD - Sound wird abgespielt, FormRisiko-Object wird erstellt und Form risiko angezeigt.
                 else if (ereignisFeld == 1)
                 {
-                    // This is set before the dialog opens. If the dialog is not confirmed, the
-                    // flag stays true until the next click on a field resets or uses it.
-                    flaggeRisiko = true;
                     SoundPlayer soundPlayerR = new SoundPlayer(Der_Große_Preis.Properties.Resources.RisikoJingle);
                     soundPlayerR.Play();
 
@@ -594,6 +591,8 @@ namespace Der_Große_Preis
                     // drawn again.
                     if (risiko.DialogResult == DialogResult.OK)
                     {
+                        // Only a confirmed dialog makes the next answer click score the stake.
+                        flaggeRisiko = true;
                         //Frage wird in Risiko-Design (Gelb) gefärbt und wird anschließend fast genauso wie bei einem NORMALEN Feld behandelt.                    
 
                         labels[kennung].BackColor = Color.FromArgb(240, 207, 53);

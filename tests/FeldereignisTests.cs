@@ -37,6 +37,13 @@ namespace Der_Große_Preis.Tests
                 Assert.Contains("hund.wav", ausgabe);
                 Assert.Equal("Ein Hund", Hilfe.Label(t, "label2_2").Text);
                 Assert.Equal("70", Hilfe.Label(t, "lbPunkte5").Text);
+
+                //Nach einem abgebrochenen Risiko wertet die Antwort eines normalen Felds kein Risiko.
+                Hilfe.MitDialogen(() => Hilfe.Knopf(t, "button3_3").PerformClick(), Hilfe.Abbrechen());
+                Hilfe.Setze(t, "zufall", new Hilfe.FesterZufall(5));
+                Hilfe.Knopf(t, "button4_4").PerformClick();
+                Hilfe.MitDialogen(() => Hilfe.Knopf(t, "button4_4").PerformClick());
+                Assert.Equal("Antwort 4_4", Hilfe.Label(t, "label4_4").Text);
             }
         }
 

@@ -157,7 +157,7 @@ namespace Der_Große_Preis.Tests
             einstellungen.Reload();
         }
 
-        class FesterZufall : Random
+        internal class FesterZufall : Random
         {
             private readonly int wert;
             public FesterZufall(int wert) { this.wert = wert; }

@@ -110,6 +110,8 @@ namespace Der_Große_Preis.Tests
             using (var t = Hilfe.Starte())
             {
                 Hilfe.Laden(t);
+                //Vor der ersten Frage gibt es kein Feld zu werten.
+                Hilfe.Knopf(t, "btnPunkte1").PerformClick();
                 Hilfe.Knopf(t, "button1_4").PerformClick();
                 Hilfe.Knopf(t, "btnPunkte2").PerformClick();
                 Hilfe.Knopf(t, "btnPunkte2").PerformClick();
