@@ -47,7 +47,7 @@ namespace Der_Große_Preis
         private TextBox tbGrp1;
         private Label lbPunkte1;
         private Button btnPunkte1;
-        private ComboBox comboBox1;
+        private ComboBox comboBoxGruppen;
         private string[,] fragen;
         private string[,] antworten;
         private int[,] typFragen;
@@ -135,7 +135,7 @@ namespace Der_Große_Preis
             aktuelleSchriftgroesseLabels = label1_2.Font.Size;
             Rectangle arbeitsbereich = Screen.PrimaryScreen.WorkingArea;
             flaggeGeringeAufloesung = arbeitsbereich.Height < Height || arbeitsbereich.Width < Width;
-            comboBox1.SelectedIndex = 0;
+            comboBoxGruppen.SelectedIndex = 0;
             comboBoxPunkte.SelectedIndex = 0;
         }
 
@@ -276,7 +276,7 @@ namespace Der_Große_Preis
             }
         }
 
-        private void butnPunkte3_Click(object sender, EventArgs e)
+        private void btnPunkte3_Click(object sender, EventArgs e)
         {
             if (punkteAddiert == false && fragefeldMerken != null)
             {
@@ -324,7 +324,7 @@ namespace Der_Große_Preis
             }
         }
 
-        private void toolStripButton5_Click(object sender, EventArgs e)
+        private void toolStripButtonRückgängig_Click(object sender, EventArgs e)
         {
             // Undoes the last award for the remembered group; the toolbar button and the menu item
             // share this path.
@@ -336,9 +336,9 @@ namespace Der_Große_Preis
             rueckgaengig(gruppeMerken);
         }
 
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBoxGruppen_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch (comboBox1.SelectedIndex)
+            switch (comboBoxGruppen.SelectedIndex)
             {
                 // Index 0 and index 5 both enable all six groups.
                 case 0: //6 Gruppen
@@ -1000,7 +1000,7 @@ namespace Der_Große_Preis
             pictureBox.Show();
         }
 
-        private void toolStripButton8_Click(object sender, EventArgs e) //Tableau schließen (Button)
+        private void toolStripButtonSchließen_Click(object sender, EventArgs e) //Tableau schließen (Button)
         {
             //Bilder in den Labels löschen
             foreach (Label l in labels)

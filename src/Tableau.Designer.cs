@@ -40,8 +40,8 @@ namespace Der_Große_Preis
             this.standardfarbenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripButtonÖffnen = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonSpeichern = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton5 = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton8 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButtonRückgängig = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButtonSchließen = new System.Windows.Forms.ToolStripButton();
             this.lbKategorie1 = new System.Windows.Forms.Label();
             this.lbKategorie2 = new System.Windows.Forms.Label();
             this.lbKategorie3 = new System.Windows.Forms.Label();
@@ -115,7 +115,7 @@ namespace Der_Große_Preis
             this.tbGrp6 = new System.Windows.Forms.TextBox();
             this.lbPunkte6 = new System.Windows.Forms.Label();
             this.btnPunkte6 = new System.Windows.Forms.Button();
-            this.comboBox1 = new System.Windows.Forms.ComboBox();
+            this.comboBoxGruppen = new System.Windows.Forms.ComboBox();
             this.comboBoxPunkte = new System.Windows.Forms.ComboBox();
             this.menuStrip1.SuspendLayout();
             this.toolStrip1.SuspendLayout();
@@ -275,8 +275,8 @@ namespace Der_Große_Preis
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripButtonÖffnen,
             this.toolStripButtonSpeichern,
-            this.toolStripButton5,
-            this.toolStripButton8});
+            this.toolStripButtonRückgängig,
+            this.toolStripButtonSchließen});
             this.toolStrip1.Location = new System.Drawing.Point(0, 24);
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new System.Drawing.Size(1184, 25);
@@ -296,19 +296,19 @@ namespace Der_Große_Preis
             this.toolStripButtonSpeichern.Text = "Speichern";
             this.toolStripButtonSpeichern.Click += new System.EventHandler(this.toolStripButtonSpeichern_Click);
             // 
-            // toolStripButton5
+            // toolStripButtonRückgängig
             // 
-            this.toolStripButton5.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.toolStripButton5.Name = "toolStripButton5";
-            this.toolStripButton5.Text = "Rückgängig";
-            this.toolStripButton5.Click += new System.EventHandler(this.toolStripButton5_Click);
+            this.toolStripButtonRückgängig.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.toolStripButtonRückgängig.Name = "toolStripButtonRückgängig";
+            this.toolStripButtonRückgängig.Text = "Rückgängig";
+            this.toolStripButtonRückgängig.Click += new System.EventHandler(this.toolStripButtonRückgängig_Click);
             // 
-            // toolStripButton8
+            // toolStripButtonSchließen
             // 
-            this.toolStripButton8.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.toolStripButton8.Name = "toolStripButton8";
-            this.toolStripButton8.Text = "Schließen";
-            this.toolStripButton8.Click += new System.EventHandler(this.toolStripButton8_Click);
+            this.toolStripButtonSchließen.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.toolStripButtonSchließen.Name = "toolStripButtonSchließen";
+            this.toolStripButtonSchließen.Text = "Schließen";
+            this.toolStripButtonSchließen.Click += new System.EventHandler(this.toolStripButtonSchließen_Click);
             // 
             // lbKategorie1
             // 
@@ -943,7 +943,7 @@ namespace Der_Große_Preis
             this.btnPunkte3.TabIndex = 65;
             this.btnPunkte3.Text = "Punkte";
             this.btnPunkte3.UseVisualStyleBackColor = true;
-            this.btnPunkte3.Click += new System.EventHandler(this.butnPunkte3_Click);
+            this.btnPunkte3.Click += new System.EventHandler(this.btnPunkte3_Click);
             // 
             // tbGrp4
             // 
@@ -1035,22 +1035,22 @@ namespace Der_Große_Preis
             this.btnPunkte6.UseVisualStyleBackColor = true;
             this.btnPunkte6.Click += new System.EventHandler(this.btnPunkte6_Click);
             // 
-            // comboBox1
+            // comboBoxGruppen
             // 
-            this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox1.FormattingEnabled = true;
-            this.comboBox1.Items.AddRange(new object[] {
+            this.comboBoxGruppen.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxGruppen.FormattingEnabled = true;
+            this.comboBoxGruppen.Items.AddRange(new object[] {
             "Gruppen",
             "2 Gruppen",
             "3 Gruppen",
             "4 Gruppen",
             "5 Gruppen",
             "6 Gruppen"});
-            this.comboBox1.Location = new System.Drawing.Point(12, 728);
-            this.comboBox1.Name = "comboBox1";
-            this.comboBox1.Size = new System.Drawing.Size(180, 21);
-            this.comboBox1.TabIndex = 75;
-            this.comboBox1.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.comboBoxGruppen.Location = new System.Drawing.Point(12, 728);
+            this.comboBoxGruppen.Name = "comboBoxGruppen";
+            this.comboBoxGruppen.Size = new System.Drawing.Size(180, 21);
+            this.comboBoxGruppen.TabIndex = 75;
+            this.comboBoxGruppen.SelectedIndexChanged += new System.EventHandler(this.comboBoxGruppen_SelectedIndexChanged);
             // 
             // comboBoxPunkte
             // 
@@ -1147,7 +1147,7 @@ namespace Der_Große_Preis
             this.Controls.Add(this.tbGrp6);
             this.Controls.Add(this.lbPunkte6);
             this.Controls.Add(this.btnPunkte6);
-            this.Controls.Add(this.comboBox1);
+            this.Controls.Add(this.comboBoxGruppen);
             this.Controls.Add(this.comboBoxPunkte);
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "Tableau";
@@ -1186,8 +1186,8 @@ namespace Der_Große_Preis
         private System.Windows.Forms.ToolStripMenuItem standardfarbenToolStripMenuItem;
         private System.Windows.Forms.ToolStripButton toolStripButtonÖffnen;
         private System.Windows.Forms.ToolStripButton toolStripButtonSpeichern;
-        private System.Windows.Forms.ToolStripButton toolStripButton5;
-        private System.Windows.Forms.ToolStripButton toolStripButton8;
+        private System.Windows.Forms.ToolStripButton toolStripButtonRückgängig;
+        private System.Windows.Forms.ToolStripButton toolStripButtonSchließen;
         private System.Windows.Forms.Label label1_1;
         private System.Windows.Forms.Button button1_1;
         private System.Windows.Forms.Label label1_2;

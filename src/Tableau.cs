@@ -295,7 +295,7 @@ namespace Der_Große_Preis
             //Auswahl in der ComboBox wird wieder zurückgesetzt
 
             comboBoxPunkte.SelectedIndex = 0;
-            comboBox1.SelectedIndex = 0;
+            comboBoxGruppen.SelectedIndex = 0;
 
             //Falls das Vorgabefeld bei der Risikofrage bereits durchkreuzt wurde, wird auch dies wieder zurückgesetzt.
 

@@ -122,7 +122,7 @@ namespace Der_Große_Preis.Tests
                 Hilfe.Klick(t, "rückgängigToolStripMenuItem_Click");
                 Assert.Equal("0", Hilfe.Label(t, "lbPunkte2").Text);
                 Assert.Equal(SystemColors.Window, Hilfe.Label(t, "label1_4").BackColor);
-                Hilfe.Klick(t, "toolStripButton5_Click");
+                Hilfe.Klick(t, "toolStripButtonRückgängig_Click");
                 Assert.Equal("0", Hilfe.Label(t, "lbPunkte2").Text);
             }
         }
@@ -132,7 +132,7 @@ namespace Der_Große_Preis.Tests
         {
             using (var t = Hilfe.Starte())
             {
-                var auswahl = Hilfe.Feld<ComboBox>(t, "comboBox1");
+                var auswahl = Hilfe.Feld<ComboBox>(t, "comboBoxGruppen");
                 auswahl.SelectedIndex = 2;
                 Assert.True(Hilfe.Feld<TextBox>(t, "tbGrp3").Enabled);
                 Assert.False(Hilfe.Feld<TextBox>(t, "tbGrp4").Enabled);
@@ -171,7 +171,7 @@ namespace Der_Große_Preis.Tests
                 File.WriteAllText(Path.Combine(ordner, "images", "bild.png"), "b");
                 Hilfe.MitDialogen(() => Hilfe.Klick(t, "tableauSpeichernToolStripMenuItem_Click"), Hilfe.Datei(tbl));
                 Hilfe.Feld<TextBox>(t, "tbGrp1").Text = "Füchse";
-                Hilfe.Feld<ComboBox>(t, "comboBox1").SelectedIndex = 1;
+                Hilfe.Feld<ComboBox>(t, "comboBoxGruppen").SelectedIndex = 1;
                 Hilfe.Knopf(t, "button4_2").PerformClick();
                 Hilfe.Knopf(t, "btnPunkte1").PerformClick();
                 Hilfe.MitDialogen(() => Hilfe.Klick(t, "aktuellesSpielSpeichernToolStripMenuItem_Click"), Hilfe.Datei(tba));
@@ -219,7 +219,7 @@ namespace Der_Große_Preis.Tests
             }
             using (var t = Hilfe.Starte())
             {
-                Hilfe.Klick(t, "toolStripButton8_Click");
+                Hilfe.Klick(t, "toolStripButtonSchließen_Click");
                 Assert.True(t.IsDisposed || !t.Visible);
             }
         }
