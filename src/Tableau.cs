@@ -93,7 +93,7 @@ namespace Der_Große_Preis
             risiko.PunkteGruppe5 = punkteGruppe5;
             risiko.PunkteGruppe6 = punkteGruppe6;
         }
-        private void gruppennamenUebergeben1(FormRisiko risiko)
+        private void gruppennamenUebergeben(FormRisiko risiko)
         {
             risiko.Gruppe1 = gruppenname1;
             risiko.Gruppe2 = gruppenname2;
@@ -105,7 +105,7 @@ namespace Der_Große_Preis
             // expected to label the buttons from the names just set.
             risiko.radioButtonsBeschriften();
         }
-        private void gruppennamenUebergeben2(Joker joker)
+        private void gruppennamenUebergeben(Joker joker)
         {
             joker.Gruppenname1 = gruppenname1;
             joker.Gruppenname2 = gruppenname2;
@@ -583,7 +583,7 @@ namespace Der_Große_Preis
 
                     FormRisiko risiko = new FormRisiko();
                     punkteUebergeben(risiko);
-                    gruppennamenUebergeben1(risiko);
+                    gruppennamenUebergeben(risiko);
                     risiko.ShowDialog();
 
                     // The field is only played when the risk dialog returns OK. On any other
@@ -801,7 +801,7 @@ namespace Der_Große_Preis
                     soundPlayerJ.Play();
 
                     Joker joker = new Joker();
-                    gruppennamenUebergeben2(joker);
+                    gruppennamenUebergeben(joker);
                     joker.ShowDialog();
 
                     // Only an OK result from the joker dialog awards the joker. Otherwise the
