@@ -151,7 +151,7 @@ namespace Der_Große_Preis
             if (gruppeMerken != 0 && gruppeMerken <= 6)
             {
                 punkteAddiert = false;
-                // fragefeldMerken is set on line 309 when a question is first opened. Undo before
+                // fragefeldMerken is set when a question is first opened. Undo before
                 // any question has been opened has no label to recolour.
                 fragefeldMerken.BackColor = SystemColors.Window;
                 switch (gruppeMerken)
@@ -509,7 +509,7 @@ namespace Der_Große_Preis
                     else if (typFragen[zaehler1, zaehler2] == 3)
                     {
                         // The button is set back to "Frage" while the multiple-choice dialog runs.
-                        // Line 510 switches it to "Antwort" once the result is known.
+                        // It is switched to "Antwort" once the result is known.
                         buttons[kennung].Text = "Frage";                                //Button wird auf Frage gesetzt.
 
                         string[] ganzeParameter = fragen[zaehler1, zaehler2].Split(';');
@@ -570,7 +570,7 @@ namespace Der_Große_Preis
                     //Am Ende wird immer in den Antwortbutton gewechselt.
                     buttons[kennung].Text = "Antwort";
                     // For a normal field the points come from the board array. For a risk field
-                    // they come from the dialog's stake (line 722). Later scoring and rueckgaengig
+                    // they come from the dialog's stake, risiko.Einsatz. Later scoring and rueckgaengig
                     // both subtract or add this value, so it must hold the current field's points.
                     aktuellePunktzahl = punkte[zaehler1, zaehler2];
                 }
