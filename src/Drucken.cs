@@ -229,11 +229,11 @@ namespace Der_Große_Preis
             Font ueberschrift = new Font("Arial", 16, FontStyle.Bold);
 
             // Coordinates are in the page's default units, hundredths of an inch.
-            e.Graphics.DrawString("Rätseltableau - Fragen und Lösungen", ueberschrift, Brushes.Black, (float)60, (float)45);
+            e.Graphics.DrawString("Rätseltableau - Fragen und Lösungen", ueberschrift, Brushes.Black, 60, 45);
 
             // Each category block is 25 for the title, plus 5 rows of 15, plus a gap of 10, which
             // is 110 in total. The titles therefore land at y = 100, 210, 320, 430 and 540.
-            e.Graphics.DrawString(titel[0], fontNeu, Brushes.Black, (float)fragenPosition, (float)fragenYPosition);
+            e.Graphics.DrawString(titel[0], fontNeu, Brushes.Black, fragenPosition, fragenYPosition);
             fragenYPosition = fragenYPosition + 25;
             antwortenYPosition = antwortenYPosition + 25;
             for (int i = 0; i < 5; i++)
@@ -242,24 +242,24 @@ namespace Der_Große_Preis
                 {
                     // "100" is one digit wider, so it starts 8 further left. This keeps all point
                     // values roughly right-aligned in front of the question.
-                    e.Graphics.DrawString(punkte[i], font, Brushes.Black, (float)fragenPosition-48, (float)fragenYPosition);
+                    e.Graphics.DrawString(punkte[i], font, Brushes.Black, fragenPosition - 48, fragenYPosition);
                 }
                 else
                 {
-                    e.Graphics.DrawString(punkte[i], font, Brushes.Black, (float)fragenPosition - 40, (float)fragenYPosition);
+                    e.Graphics.DrawString(punkte[i], font, Brushes.Black, fragenPosition - 40, fragenYPosition);
                 }
                 
-                e.Graphics.DrawString(fragen[i], font, Brushes.Black, (float)fragenPosition, (float)fragenYPosition);
+                e.Graphics.DrawString(fragen[i], font, Brushes.Black, fragenPosition, fragenYPosition);
                 fragenYPosition = fragenYPosition + 15;
 
-                e.Graphics.DrawString(antworten[i], font, Brushes.Black, (float)antwortenPosition, (float)antwortenYPosition);
+                e.Graphics.DrawString(antworten[i], font, Brushes.Black, antwortenPosition, antwortenYPosition);
                 antwortenYPosition = antwortenYPosition + 15;
             }
 
             fragenYPosition = fragenYPosition + 10;
             antwortenYPosition = antwortenYPosition + 10;
 
-            e.Graphics.DrawString(titel[1], fontNeu, Brushes.Black, (float)fragenPosition, (float)fragenYPosition);
+            e.Graphics.DrawString(titel[1], fontNeu, Brushes.Black, fragenPosition, fragenYPosition);
             fragenYPosition = fragenYPosition + 25;
             antwortenYPosition = antwortenYPosition + 25;
             // i indexes the flat question and answer arrays, and j = i - 5 picks the point value
@@ -269,24 +269,24 @@ namespace Der_Große_Preis
                 int j = i - 5;
                 if (punkte[j].Equals("100"))
                 {
-                    e.Graphics.DrawString(punkte[j], font, Brushes.Black, (float)fragenPosition - 48, (float)fragenYPosition);
+                    e.Graphics.DrawString(punkte[j], font, Brushes.Black, fragenPosition - 48, fragenYPosition);
                 }
                 else
                 {
-                    e.Graphics.DrawString(punkte[j], font, Brushes.Black, (float)fragenPosition - 40, (float)fragenYPosition);
+                    e.Graphics.DrawString(punkte[j], font, Brushes.Black, fragenPosition - 40, fragenYPosition);
                 }
 
-                e.Graphics.DrawString(fragen[i], font, Brushes.Black, (float)fragenPosition, (float)fragenYPosition);
+                e.Graphics.DrawString(fragen[i], font, Brushes.Black, fragenPosition, fragenYPosition);
                 fragenYPosition = fragenYPosition + 15;
 
-                e.Graphics.DrawString(antworten[i], font, Brushes.Black, (float)antwortenPosition, (float)antwortenYPosition);
+                e.Graphics.DrawString(antworten[i], font, Brushes.Black, antwortenPosition, antwortenYPosition);
                 antwortenYPosition = antwortenYPosition + 15;
             }
 
             fragenYPosition = fragenYPosition + 10;
             antwortenYPosition = antwortenYPosition + 10;
 
-            e.Graphics.DrawString(titel[2], fontNeu, Brushes.Black, (float)fragenPosition, (float)fragenYPosition);
+            e.Graphics.DrawString(titel[2], fontNeu, Brushes.Black, fragenPosition, fragenYPosition);
             fragenYPosition = fragenYPosition + 25;
             antwortenYPosition = antwortenYPosition + 25;
             for (int i = 10; i < 15; i++)
@@ -294,24 +294,24 @@ namespace Der_Große_Preis
                 int j = i - 10;
                 if (punkte[j].Equals("100"))
                 {
-                    e.Graphics.DrawString(punkte[j], font, Brushes.Black, (float)fragenPosition - 48, (float)fragenYPosition);
+                    e.Graphics.DrawString(punkte[j], font, Brushes.Black, fragenPosition - 48, fragenYPosition);
                 }
                 else
                 {
-                    e.Graphics.DrawString(punkte[j], font, Brushes.Black, (float)fragenPosition - 40, (float)fragenYPosition);
+                    e.Graphics.DrawString(punkte[j], font, Brushes.Black, fragenPosition - 40, fragenYPosition);
                 }
 
-                e.Graphics.DrawString(fragen[i], font, Brushes.Black, (float)fragenPosition, (float)fragenYPosition);
+                e.Graphics.DrawString(fragen[i], font, Brushes.Black, fragenPosition, fragenYPosition);
                 fragenYPosition = fragenYPosition + 15;
 
-                e.Graphics.DrawString(antworten[i], font, Brushes.Black, (float)antwortenPosition, (float)antwortenYPosition);
+                e.Graphics.DrawString(antworten[i], font, Brushes.Black, antwortenPosition, antwortenYPosition);
                 antwortenYPosition = antwortenYPosition + 15;
             }
 
             fragenYPosition = fragenYPosition + 10;
             antwortenYPosition = antwortenYPosition + 10;
 
-            e.Graphics.DrawString(titel[3], fontNeu, Brushes.Black, (float)fragenPosition, (float)fragenYPosition);
+            e.Graphics.DrawString(titel[3], fontNeu, Brushes.Black, fragenPosition, fragenYPosition);
             fragenYPosition = fragenYPosition + 25;
             antwortenYPosition = antwortenYPosition + 25;
             for (int i = 15; i < 20; i++)
@@ -319,24 +319,24 @@ namespace Der_Große_Preis
                 int j = i - 15;
                 if (punkte[j].Equals("100"))
                 {
-                    e.Graphics.DrawString(punkte[j], font, Brushes.Black, (float)fragenPosition - 48, (float)fragenYPosition);
+                    e.Graphics.DrawString(punkte[j], font, Brushes.Black, fragenPosition - 48, fragenYPosition);
                 }
                 else
                 {
-                    e.Graphics.DrawString(punkte[j], font, Brushes.Black, (float)fragenPosition - 40, (float)fragenYPosition);
+                    e.Graphics.DrawString(punkte[j], font, Brushes.Black, fragenPosition - 40, fragenYPosition);
                 }
 
-                e.Graphics.DrawString(fragen[i], font, Brushes.Black, (float)fragenPosition, (float)fragenYPosition);
+                e.Graphics.DrawString(fragen[i], font, Brushes.Black, fragenPosition, fragenYPosition);
                 fragenYPosition = fragenYPosition + 15;
 
-                e.Graphics.DrawString(antworten[i], font, Brushes.Black, (float)antwortenPosition, (float)antwortenYPosition);
+                e.Graphics.DrawString(antworten[i], font, Brushes.Black, antwortenPosition, antwortenYPosition);
                 antwortenYPosition = antwortenYPosition + 15;
             }
 
             fragenYPosition = fragenYPosition + 10;
             antwortenYPosition = antwortenYPosition + 10;
 
-            e.Graphics.DrawString(titel[4], fontNeu, Brushes.Black, (float)fragenPosition, (float)fragenYPosition);
+            e.Graphics.DrawString(titel[4], fontNeu, Brushes.Black, fragenPosition, fragenYPosition);
             fragenYPosition = fragenYPosition + 25;
             antwortenYPosition = antwortenYPosition + 25;
             for (int i = 20; i < 25; i++)
@@ -344,17 +344,17 @@ namespace Der_Große_Preis
                 int j = i - 20;
                 if (punkte[j].Equals("100"))
                 {
-                    e.Graphics.DrawString(punkte[j], font, Brushes.Black, (float)fragenPosition - 48, (float)fragenYPosition);
+                    e.Graphics.DrawString(punkte[j], font, Brushes.Black, fragenPosition - 48, fragenYPosition);
                 }
                 else
                 {
-                    e.Graphics.DrawString(punkte[j], font, Brushes.Black, (float)fragenPosition - 40, (float)fragenYPosition);
+                    e.Graphics.DrawString(punkte[j], font, Brushes.Black, fragenPosition - 40, fragenYPosition);
                 }
                 
-                e.Graphics.DrawString(fragen[i], font, Brushes.Black, (float)fragenPosition, (float)fragenYPosition);
+                e.Graphics.DrawString(fragen[i], font, Brushes.Black, fragenPosition, fragenYPosition);
                 fragenYPosition = fragenYPosition + 15;
 
-                e.Graphics.DrawString(antworten[i], font, Brushes.Black, (float)antwortenPosition, (float)antwortenYPosition);
+                e.Graphics.DrawString(antworten[i], font, Brushes.Black, antwortenPosition, antwortenYPosition);
                 antwortenYPosition = antwortenYPosition + 15;
             }
 

@@ -468,7 +468,7 @@ namespace Der_Große_Preis
                     // Reads the file as UTF-16 (Encoding.Unicode), so a text file in another
                     // encoding is read as different characters.
                     using StreamReader reader = new StreamReader(xmlDateioeffnen.FileName, Encoding.Unicode);
-                    string[] wortListe = reader.ReadToEnd().ToString().Replace('\r', ' ').Replace('\n', '\t').Split('\t');
+                    string[] wortListe = reader.ReadToEnd().Replace('\r', ' ').Replace('\n', '\t').Split('\t');
                     int t = wortListe.Length;
                     for (int i = 0; i < 11; i++)
                     {

@@ -882,10 +882,6 @@ namespace Der_Große_Preis
                             antworten[zaehler1, zaehler2] = ganzeParameter[0];
                             MessageBox.Show("Formatfehler: In der Antwort waren mehr als zwei Parameter enthalten. Bitte überprüfen Sie das Tableau.");
                         }
-                        else
-                        {
-                            antworten[zaehler1, zaehler2] = antworten[zaehler1, zaehler2];
-                        }
 
                         try
                         {
@@ -1032,10 +1028,6 @@ namespace Der_Große_Preis
                         {
                             antworten[zaehler1, zaehler2] = ganzeParameter[0];
                             MessageBox.Show("Formatfehler: In der Antwort waren mehr als zwei Parameter enthalten. Bitte überprüfen Sie das Tableau.");
-                        }
-                        else
-                        {
-                            antworten[zaehler1, zaehler2] = antworten[zaehler1, zaehler2];
                         }
 
                         try
